@@ -237,7 +237,7 @@ object BOOKMARKS_OnPush_72(Object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 8892;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATABOOKMARKS == 1) ))  ) ) 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATASTATUS == 3) ) && Functions.TestForTrue ( Functions.BoolToInt (GNUSERDATABOOKMARKS == 1) )))  ) ) 
             { 
             __context__.SourceCodeLine = 8894;
             GNUSERDATANOTLOADED = (ushort) ( 1 ) ; 

@@ -9,8 +9,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
     public partial class UserModuleClass_CYNAP_CLIENT_2_05
     {
         /// <summary>
-        /// Runs when the heartbeat wait expires without being cancelled. Reaching this point means
-        /// no heartbeat reset the wait in time, so the link is treated as lost and torn down.
+        /// Runs when the heartbeat wait expires; nothing cancels it, so the link is treated as lost
+        /// and torn down only when the last frame sent is still unanswered.
         /// </summary>
         public void VIZHEARTBEAT_CallbackFn(object stateInfo)
         {
@@ -24,7 +24,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __localWaitingObject.RemoveFromList();
                 
                 __context__.SourceCodeLine = 1812;
-                DISCONNECTVIZ ( __context__ ) ; 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNSENDINGVIZ == 1 ))  ) ) 
+                    DISCONNECTVIZ ( __context__ ) ; 
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }

@@ -323,7 +323,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 7479;
                     GNLOGINVALID = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 7480;
-                    VALID_LOGIN  .Value = (short) ( GNLOGINVALID ) ; 
+                    VALID_LOGIN  .Value = (ushort) ( GNLOGINVALID ) ; 
                     __context__.SourceCodeLine = 7481;
                     LINK_ESTABLISHED_FB  .Value = (ushort) ( 0 ) ; 
                     } 

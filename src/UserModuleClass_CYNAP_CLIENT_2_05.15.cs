@@ -24,7 +24,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
                 
                 __context__.SourceCodeLine = 10772;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNONEDRIVESTATUS == 2)) )) || Functions.TestForTrue ( Functions.BoolToInt (GNONEDRIVESTATUS == 4) ) )  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNONEDRIVESTATUS == 2)) ) || Functions.TestForTrue ( Functions.BoolToInt (GNONEDRIVESTATUS == 4) ) ) )  ) ) 
                     { 
                     __context__.SourceCodeLine = 10774;
                     GSDRIVEID  .UpdateValue ( "onedrive"  ) ; 
@@ -108,7 +108,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             
             __context__.SourceCodeLine = 10836;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNWEBDAVSTATUS == 2)) )) || Functions.TestForTrue ( Functions.BoolToInt (GNWEBDAVSTATUS == 4) ) )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNWEBDAVSTATUS == 2)) ) || Functions.TestForTrue ( Functions.BoolToInt (GNWEBDAVSTATUS == 4) ) ) )  ) ) 
                 { 
                 __context__.SourceCodeLine = 10838;
                 GSDRIVEID  .UpdateValue ( "webdav"  ) ; 

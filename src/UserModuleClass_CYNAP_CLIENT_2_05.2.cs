@@ -417,7 +417,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // starts past this entry.
                 GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                 __context__.SourceCodeLine = 2957;
-                DROPBOXUSERDATAPRESENT.Value = (int) ( NPROGRESS ) ; 
+                DROPBOXUSERDATAPRESENT.Value = (ushort) ( NPROGRESS ) ; 
                 }
             
             else 
@@ -434,7 +434,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 2966;
                     GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                     __context__.SourceCodeLine = 2967;
-                    GOOGLEDRIVEUSERDATAPRESENT.Value = (int) ( NGDRIVE ) ; 
+                    GOOGLEDRIVEUSERDATAPRESENT.Value = (ushort) ( NGDRIVE ) ; 
                     }
                 
                 else 
@@ -451,7 +451,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         __context__.SourceCodeLine = 2976;
                         GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                         __context__.SourceCodeLine = 2977;
-                        BOXUSERDATAPRESENT.Value = (int) ( NBOX ) ; 
+                        BOXUSERDATAPRESENT.Value = (ushort) ( NBOX ) ; 
                         }
                     
                     else 
@@ -468,7 +468,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 2986;
                             GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                             __context__.SourceCodeLine = 2987;
-                            JIANGUOYUNUSERDATAPRESENT.Value = (int) ( NJIANGUOYUN ) ; 
+                            JIANGUOYUNUSERDATAPRESENT.Value = (ushort) ( NJIANGUOYUN ) ; 
                             }
                         
                         else 
@@ -485,7 +485,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 __context__.SourceCodeLine = 2996;
                                 GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                                 __context__.SourceCodeLine = 2997;
-                                ONEDRIVEUSERDATAPRESENT.Value = (int) ( NONEDRIVE ) ; 
+                                ONEDRIVEUSERDATAPRESENT.Value = (ushort) ( NONEDRIVE ) ; 
                                 }
                             
                             else 
@@ -507,7 +507,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                     __context__.SourceCodeLine = 3006;
                                     GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                                     __context__.SourceCodeLine = 3007;
-                                    WEBDAVUSERDATAPRESENT.Value = (int) ( NWEBDAV ) ; 
+                                    WEBDAVUSERDATAPRESENT.Value = (ushort) ( NWEBDAV ) ; 
                                     }
                                 
                                 else 
@@ -524,7 +524,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                         __context__.SourceCodeLine = 3016;
                                         GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                                         __context__.SourceCodeLine = 3017;
-                                        OFFICE365USERDATAPRESENT.Value = (int) ( NOFFICE365 ) ; 
+                                        OFFICE365USERDATAPRESENT.Value = (ushort) ( NOFFICE365 ) ; 
                                         }
                                     
                                     else 
@@ -541,7 +541,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                             __context__.SourceCodeLine = 3026;
                                             GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                                             __context__.SourceCodeLine = 3027;
-                                            BOOKMARKSUSERDATAPRESENT.Value = (int) ( NBOOKMARKS ) ; 
+                                            BOOKMARKSUSERDATAPRESENT.Value = (ushort) ( NBOOKMARKS ) ; 
                                             }
                                         
                                         else 

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Crestron.Logos.SplusObjects;
+using Crestron.Logos.SplusLibrary;
 using Crestron.SimplSharp;
 using Crestron.SimplSharpPro.DeviceSupport;
 using Crestron.SimplSharpPro;

@@ -9,6 +9,7 @@ using Crestron.SimplSharpPro.DeviceSupport;         	//                 For Gene
 
 using Crestron.Logos.SplusObjects; 
 using SplusLibrary; 
+using Crestron.Logos.SplusLibrary;
 
 using System.Net.Sockets; 
 using SSLInterface; 

@@ -1,0 +1,48 @@
+// Test rig: one device stand-in and one module started as the example host starts it, shared by
+// the tests, which run one at a time.
+using CynapDevice;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public sealed class Rig : IDisposable
+{
+    public const string Password = "secret";
+    public string Root { get; } = Directory.CreateTempSubdirectory("cynap").FullName;
+    public Device Device { get; }
+    public ModuleHost Host { get; } = new();
+
+    public Rig()
+    {
+        foreach (var drive in new[] { "Internal", "System", "USB", "dropbox" }) Directory.CreateDirectory(Path.Combine(Root, drive));
+        Device = new Device(new DeviceOptions { Root = Root, Password = Password });
+        Device.Start();
+        Host.Start("127.0.0.1", Password, "00:11:22:33:44:55");
+        Until(() => Out("VALID_LOGIN") == "1" && Out("BOX_NAME") != "", 30);
+    }
+
+    public string Out(string name) => Host.Get(name)?.ToString() ?? "";
+
+    public void Press(string name) { Host.Digital(name, 1); Thread.Sleep(50); Host.Digital(name, 0); }
+
+    // Waits until cond holds; fails the test after the timeout in seconds.
+    public static void Until(Func<bool> cond, int seconds = 20)
+    {
+        var end = DateTime.UtcNow.AddSeconds(seconds);
+        while (!cond())
+        {
+            if (DateTime.UtcNow > end) throw new TimeoutException("condition not met");
+            Thread.Sleep(50);
+        }
+    }
+
+    public int Mark() => Device.Received.Count;
+
+    // True once the device has received, after the mark, a frame that starts with these bytes.
+    public bool Got(int mark, params byte[] prefix) => Device.Received.Skip(mark).Any(f => f.AsSpan().StartsWith(prefix));
+
+    public void Dispose() { }
+}
+
+[CollectionDefinition("rig")]
+public sealed class RigCollection : ICollectionFixture<Rig> { }
