@@ -13,6 +13,7 @@ public sealed class DeviceOptions
     public string Password { get; set; } = "";
     public int Port { get; set; } = 50917;
     public int WolPort { get; set; } = 50913;
+    public string Address { get; set; } = "127.0.0.1";
     public string Mac { get; set; } = "00:11:22:33:44:55";
     public string Name { get; set; } = "CYNAP";
     public string CloudUser { get; set; } = "user";
@@ -110,6 +111,7 @@ public sealed partial class Device : IDisposable
 
     public int Port { get; private set; }
     public string Root => o.Root;
+    public string Address => o.Address;
     public byte this[byte set, byte id] { get => values[set << 8 | id]; set => values[set << 8 | id] = value; }
     public byte Power { get => this[0xCB, 0x0C]; set => this[0xCB, 0x0C] = value; }
     public byte PresentationMode { get => this[0xCB, 0x38]; set => this[0xCB, 0x38] = value; }
@@ -137,13 +139,13 @@ public sealed partial class Device : IDisposable
     public void Start()
     {
         cert = MakeCertificate();
-        listener = new TcpListener(IPAddress.Loopback, o.Port);
+        listener = new TcpListener(IPAddress.Parse(o.Address), o.Port);
         listener.Start();
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, o.WolPort));
+        udp = new UdpClient(new IPEndPoint(IPAddress.Parse(o.Address), o.WolPort));
         _ = AcceptLoop(listener);
         _ = WolLoop(udp);
-        Log($"listening on 127.0.0.1:{Port} (TLS), wake-on-LAN on udp {o.WolPort}, drives in {o.Root}");
+        Log($"listening on {o.Address}:{Port} (TLS), wake-on-LAN on udp {o.WolPort}, drives in {o.Root}");
     }
 
     public void Stop()

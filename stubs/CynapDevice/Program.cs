@@ -1,7 +1,7 @@
 // Stands in for the CYNAP presentation device (with the VISUALIZER document camera behind it): runs Device until Ctrl+C.
 using CynapDevice;
 
-const string Usage = "usage: CynapDevice --root <folder> --password <pw> [--port 50917] [--wol-port 50913] [--mac 00:11:22:33:44:55]\n"
+const string Usage = "usage: CynapDevice --root <folder> --password <pw> [--address 127.0.0.1] [--port 50917] [--wol-port 50913] [--mac 00:11:22:33:44:55]\n"
     + "       [--name CYNAP] [--cloud-user user] [--cloud-password secret] [--standby] [--no-visualizer] [--quiet]";
 var o = new DeviceOptions { Log = Console.Out };
 for (int i = 0; i < args.Length; i++)
@@ -11,6 +11,7 @@ for (int i = 0; i < args.Length; i++)
     {
         case "--root": o.Root = Next(); break;
         case "--password": o.Password = Next(); break;
+        case "--address": o.Address = Next(); break;
         case "--port": o.Port = int.Parse(Next()); break;
         case "--wol-port": o.WolPort = int.Parse(Next()); break;
         case "--mac": o.Mac = Next(); break;

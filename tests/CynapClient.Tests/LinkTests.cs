@@ -19,12 +19,12 @@ public class LinkTests(Rig rig)
     {
         var other = new ModuleHost();
         int mark = rig.Mark();
-        other.Start("127.0.0.1", "wrong", "");
+        other.Start(rig.Device.Address, "wrong", "");
         Rig.Until(() => other.Get("LINK_ESTABLISHED_FB")?.ToString() == "1");
         Rig.Until(() => rig.Device.Received.Skip(mark).Count(f => f.Length > 5 && f[2] == 0x42 && f[5] == (byte)'w') >= 2);
         Assert.NotEqual("1", other.Get("VALID_LOGIN")?.ToString());
-        // Nothing listens on 127.0.0.2: once its link drops, the other module stops reaching the device.
-        other.Parameter("SERVER_IP", "127.0.0.2");
+        // Without an address, once its link drops, the other module stops reaching the device.
+        other.Parameter("SERVER_IP", "");
         rig.Device.DropLinks();
         Rig.Until(() => rig.Out("LINK_ESTABLISHED_FB") == "1" && rig.Out("VALID_LOGIN") == "1", 30);
     }

@@ -7,7 +7,7 @@ using Xunit;
 
 public sealed class Rig : IDisposable
 {
-    public const string Password = "secret";
+    public const string Password = "secret", Mac = "00:11:22:33:44:55";
     public string Root { get; } = Directory.CreateTempSubdirectory("cynap").FullName;
     public Device Device { get; }
     public ModuleHost Host { get; } = new();
@@ -15,9 +15,11 @@ public sealed class Rig : IDisposable
     public Rig()
     {
         foreach (var drive in new[] { "Internal", "System", "USB", "dropbox" }) Directory.CreateDirectory(Path.Combine(Root, drive));
-        Device = new Device(new DeviceOptions { Root = Root, Password = Password });
+        // The device listens where the runtime stand-in sends broadcasts, so the wake-on-LAN packet reaches it.
+        var address = Environment.GetEnvironmentVariable("SPLUS_BROADCAST_ADDRESS") is { Length: > 0 } a ? a : "127.0.0.1";
+        Device = new Device(new DeviceOptions { Root = Root, Password = Password, Address = address });
         Device.Start();
-        Host.Start("127.0.0.1", Password, "00:11:22:33:44:55");
+        Host.Start(address, Password, Mac);
         Until(() => Out("VALID_LOGIN") == "1" && Out("BOX_NAME") != "", 30);
     }
 
