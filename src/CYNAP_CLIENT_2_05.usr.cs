@@ -215,7 +215,7 @@ object HOME_OnPush_71(Object __EventInfo__)
         __SPLS_TMPVAR__SENDSTR__11 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
          
             { 
-            __SPLS_TMPVAR__SENDSTR__11  .UpdateValue ( "\r\u00cb*" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0015"  ) ; 
+            __SPLS_TMPVAR__SENDSTR__11  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0015"  ) ; 
             
             } 
         
@@ -342,7 +342,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__12 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__12  .UpdateValue ( "\r\u00cb*" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__12  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -358,7 +358,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__13 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__13  .UpdateValue ( "\r\u00cbJ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__13  .UpdateValue ( "\r\u00cbJ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
                         
                         } 
                     
@@ -374,7 +374,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__14 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__14  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__14  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
                         
                         } 
                     
@@ -390,7 +390,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__15 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__15  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__15  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
                         
                         } 
                     
@@ -406,7 +406,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__16 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__16  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__16  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
                         
                         } 
                     
@@ -422,7 +422,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__17 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__17  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__17  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -438,7 +438,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__18 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__18  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__18  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -454,7 +454,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__19 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__19  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__19  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -470,7 +470,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__20 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__20  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__20  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -486,7 +486,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__21 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__21  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__21  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -502,7 +502,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__22 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__22  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__22  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
                         
                         } 
                     
@@ -602,7 +602,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__23 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__23  .UpdateValue ( "\r\u00cb*" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__23  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -618,7 +618,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__24 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__24  .UpdateValue ( "\r\u00cbJ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__24  .UpdateValue ( "\r\u00cbJ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
                         
                         } 
                     
@@ -634,7 +634,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__25 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__25  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__25  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
                         
                         } 
                     
@@ -650,7 +650,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__26 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__26  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__26  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
                         
                         } 
                     
@@ -666,7 +666,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__27 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__27  .UpdateValue ( "\r\u00cbK" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__27  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
                         
                         } 
                     
@@ -682,7 +682,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__28 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__28  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__28  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -698,7 +698,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__29 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__29  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__29  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -714,7 +714,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__30 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__30  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__30  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -730,7 +730,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__31 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__31  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__31  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -746,7 +746,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__32 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__32  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__32  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     
@@ -762,7 +762,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     __SPLS_TMPVAR__SENDSTR__33 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
-                        __SPLS_TMPVAR__SENDSTR__33  .UpdateValue ( "\r\u00ccQ" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
+                        __SPLS_TMPVAR__SENDSTR__33  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
                         
                         } 
                     

@@ -150,7 +150,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 else 
                     {
                     __context__.SourceCodeLine = 10503;
-                    SENDDATA ( __context__ , "") ; 
+                    SENDDATA ( __context__ , (char)9 + "ËE" + "\u0002" + "\u0001" + "\u0001") ; 
                     }
                 
                 }

@@ -74,7 +74,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     else 
                         {
                         __context__.SourceCodeLine = 10801;
-                        SENDDATA (  __context__ , "" ) ; 
+                        SENDDATA (  __context__ , "\t\u00CBE\u0002\u0004\u0001" ) ; 
                         }
                     
                     }

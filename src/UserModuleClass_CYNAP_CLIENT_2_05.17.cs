@@ -32,10 +32,10 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // bytes 0x00 0x08. Sums above 65535 wrap when cast to ushort.
                 LENGTH = (ushort) (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) + 2);
                 __context__.SourceCodeLine = 11464;
-                // Frame layout: ESC, length high byte, length low byte, two command bytes, then
+                // Frame layout: 0D CB A1, length high byte, length low byte, two command bytes, then
                 // drive and path concatenated with no separator. Chr of LENGTH keeps only the low
                 // byte, so the high byte goes in the preceding field.
-                MakeString ( TOALL , "{0}{1}{2}\u0004\u0001{3}{4}", Functions.Chr (27), Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+                MakeString ( TOALL , "{0}{1}{2}\u0004\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
                 __context__.SourceCodeLine = 11465;
                 SENDDATA (  __context__ , TOALL) ; 
                 __context__.SourceCodeLine = 11466;
@@ -64,9 +64,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 11466;
-            // Two-byte frame ESC 0x08 with no length field. The same frame follows every upload
-            // and bookmark change in this module.
-            SENDDATA (  __context__ , "\u001B\u0008") ; 
+            // Upload status request 08 CB BE 00, the follow-up of every upload.
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000") ; 
             
             
         }
@@ -98,7 +97,7 @@ private object UPLOAD_TO_WEBDAV_OnPush_176(object __EventInfo__)
             // below if command bytes are added or removed.
             LENGTH = (ushort) (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) + 2);
             __context__.SourceCodeLine = 11491;
-            MakeString ( TOALL , "{0}{1}{2}\u0005\u0001{3}{4}", Functions.Chr (27), Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+            MakeString ( TOALL , "{0}{1}{2}\u0005\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
             __context__.SourceCodeLine = 11492;
             SENDDATA (  __context__ , TOALL) ; 
             __context__.SourceCodeLine = 11493;
@@ -124,7 +123,7 @@ public void __SPLS_TMPVAR__WAITLABEL_70___CallbackFn( object stateInfo)
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 11493;
-            SENDDATA (  __context__ , "\u001B\u0008") ; 
+            SENDDATA (  __context__ , "\u0008\u00CB\u00BE\u0000") ; 
             
             
         }
@@ -349,10 +348,9 @@ private object CLOSE_MIRRORING_OnPush_188(object __EventInfo__)
             
             
             __context__.SourceCodeLine = 11541;
-            // Fixed frame with no length field: ESC, command 0x3B, then 0x01 and a trailing zero
-            // byte. The zero is sent inside the literal, so the string must not be treated as
-            // null-terminated.
-            SENDDATA (  __context__ , "\u001B\u003B\u0001\u0000") ; 
+            // SET mirroring status 0 (the sibling of SOURCE_MIRROR's 09 CB 3B 01 01). The trailing
+            // zero is sent inside the literal, so the string must not be treated as null-terminated.
+            SENDDATA (  __context__ , "\t\u00CB\u003B\u0001\u0000") ; 
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
@@ -490,7 +488,7 @@ private object BOOKMARK_ADD_OnPush_193(object __EventInfo__)
             SAVEBOOKMARKS (  __context__  ) ; 
             
             __context__.SourceCodeLine = 11642;
-            // Two waits on one push: 50 means 0.5 s for the ESC 0x08 'f' frame, and 100 means 1 s
+            // Two waits on one push: 50 means 0.5 s for the bookmarks request, and 100 means 1 s
             // for the list update. The list update therefore always runs after that frame.
             CreateWait ( "__SPLS_TMPVAR__WAITLABEL_71__" , 50 , __SPLS_TMPVAR__WAITLABEL_71___Callback ) ;
             __context__.SourceCodeLine = 11643;
@@ -513,9 +511,8 @@ public void __SPLS_TMPVAR__WAITLABEL_71___CallbackFn( object stateInfo)
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 11642;
-            // Three-byte frame ESC 0x08 followed by the letter 'f'. It is distinct from the
-            // two-byte ESC 0x08 sent after uploads.
-            SENDDATA (  __context__ , "\u001B\u0008f") ; 
+            // GET bookmarks (08 CC 66 00), the frame the poll sends.
+            SENDDATA (  __context__ , "\u0008\u00CCf\u0000") ; 
             
             
         }
@@ -594,7 +591,7 @@ public void __SPLS_TMPVAR__WAITLABEL_73___CallbackFn( object stateInfo)
             __LocalWait__.RemoveFromList();
             
             __context__.SourceCodeLine = 11670;
-            SENDDATA (  __context__ , "\u001B\u0008f") ; 
+            SENDDATA (  __context__ , "\u0008\u00CCf\u0000") ; 
             
             
         }
@@ -662,10 +659,10 @@ private object BOOKMARK_PRESSED_OnPush_195(object __EventInfo__)
             __context__.SourceCodeLine = 11702;
             
             __context__.SourceCodeLine = 11707;
-            // Frame layout: ESC, LENGTH shifted right by 10, the low byte of LENGTH+2, the active
-            // window minus one, a zero byte, then the URL. Window numbering starts at 1, so window
-            // 1 is sent as 0.
-            MakeString ( TOALL , "{0}{1}{2}{3}\u0000{4}", Functions.Chr (27), Functions.Chr ( (int) ( (LENGTH >> 10) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
+            // Frame layout (as BROWSERURLENTER): 0D CB 2A, LENGTH shifted right by 10, the low byte
+            // of LENGTH+2, the active window minus one, a zero byte, then the URL. Window numbering
+            // starts at 1, so window 1 is sent as 0.
+            MakeString ( TOALL , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*", Functions.Chr ( (int) ( (LENGTH >> 10) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
             __context__.SourceCodeLine = 11708;
             SENDDATA (  __context__ , TOALL) ; 
             

@@ -1,6 +1,7 @@
 // Example host: `Host <SERVER_IP> <CYNAP_RMS_PASSWORD> [MAC_ADDRESS]`, then lines such as
 // `push POWER_ON`, `release POWER_ON`, `press WINDOW_CLOSE[2]`, `analog MASTER_VOLUME_IN 40`,
-// `serial BROWSERURL http://example.org`. Every output change is printed as `NAME = value`.
+// `serial BROWSERURL http://example.org`, `serial SENDCOMMAND \x08\xCB\x03\x00` (\xNN: the byte NN).
+// Every output change is printed as `NAME = value`.
 using System.Text;
 
 if (args.Length < 2) { Console.Error.WriteLine("usage: Host <SERVER_IP> <CYNAP_RMS_PASSWORD> [MAC_ADDRESS]"); return 2; }
@@ -22,7 +23,7 @@ while ((line = Console.ReadLine()) != null)
             case "release": host.Digital(parts[1], 0); break;
             case "press": host.Digital(parts[1], 1); Thread.Sleep(100); host.Digital(parts[1], 0); break;
             case "analog": host.Analog(parts[1], ushort.Parse(parts[2])); break;
-            case "serial": host.Serial(parts[1], parts.Length > 2 ? parts[2] : ""); break;
+            case "serial": host.Serial(parts[1], Unescape(parts.Length > 2 ? parts[2] : "")); break;
             default: Console.WriteLine($"unknown command: {parts[0]}"); break;
         }
     }
@@ -32,6 +33,9 @@ while ((line = Console.ReadLine()) != null)
     }
 }
 return 0;
+
+static string Unescape(string s) =>
+    System.Text.RegularExpressions.Regex.Replace(s, @"\\x([0-9A-Fa-f]{2})", m => ((char)Convert.ToByte(m.Groups[1].Value, 16)).ToString());
 
 static string Printable(object value)
 {

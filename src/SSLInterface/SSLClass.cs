@@ -162,6 +162,9 @@ namespace SSLInterface
                 ssl = _ssl;
                 _tcp = null;
                 _ssl = null;
+                // What the closed link left unread is not handed out after the status change.
+                _rx.Clear();
+                _handedOut = 0;
             }
             ssl.Dispose();
             tcp.Dispose();

@@ -43,6 +43,7 @@ public sealed class Upload
 {
     public string Name = "", Status = "", Target = "";
     public int Progress, Index;
+    public DateTime Started;
 }
 
 public sealed record SkypeAccount(string Name, string Type);
@@ -71,14 +72,18 @@ public sealed partial class Device : IDisposable
     public uint RecordingTime;
     public ushort MirroringDuration;
     public int SnapshotCount, WakePackets;
+    public bool Silent; // true: frames are still taken in, but nothing is answered
     public readonly Window?[] Windows = new Window?[4];
     public readonly byte[] CloudStatus = new byte[6], CloudMode = [1, 1, 1, 1, 1, 1];
     public readonly bool[] CloudAuthorized = [true, true, false, false, true, false];
     public readonly byte[] UserData = new byte[8]; // dropbox, gdrive, box, jianguoyun, onedrive, webdav, office365, bookmarks
     public readonly byte[] ScreensaverSettings = new byte[3]; // standby, hdmi, screensaver
     public readonly byte[] VisualizerStatus = [0x02, 0x00, 0x80, 0x80, 0, 0, 0, 0]; // bytes 4..11 of the 00 16 08 reply
+    public bool VisualizerAnswers = true; // false: the visualizer leaves its frames unanswered
     public readonly List<Source> Sources;
     public readonly List<SkypeAccount> SkypeAccounts = [new("Local", "settings"), new("Room", "office365")];
+    public readonly Dictionary<string, string> Permissions = new(); // drive id → "ro", "wo" or "rw" (the default)
+    public TimeSpan UploadTime; // how long an upload runs; zero: it is done at once
     public readonly List<string> Downloads = new();
     public readonly List<Upload> Uploads = new();
 
@@ -220,7 +225,7 @@ public sealed partial class Device : IDisposable
             var buf = new byte[1 << 17];
             int n;
             while ((n = await link.Ssl.ReadAsync(buf, cts.Token)) > 0)
-                foreach (var reply in Replies(link, buf[..n]))
+                foreach (var reply in Replies(link, buf[..n]).Where(_ => !Silent))
                 {
                     Log($"{link.Who} -> {Hex(reply)}");
                     await link.Ssl.WriteAsync(reply, cts.Token);

@@ -13,7 +13,7 @@ public sealed partial class Device
     // One frame in, at most one reply out (null: no reply).
     byte[]? Handle(Link link, byte[] f)
     {
-        if (f[0] == 0x00) return f is [0x00, 0x16, 0x00] ? [0x00, 0x16, 0x08, .. VisualizerStatus] : null;
+        if (f[0] == 0x00) return VisualizerAnswers && f is [0x00, 0x16, 0x00] ? [0x00, 0x16, 0x08, .. VisualizerStatus] : null;
         bool ext = f[0] == 0x0B, get = f[0] is 0x08 or 0x0C;
         byte set = f[ext ? 2 : 1], id = f[ext ? 3 : 2];
         var d = f[(ext ? 8 : f[0] < 0x0C ? 4 : 5)..];
@@ -36,7 +36,7 @@ public sealed partial class Device
                 case 0x54: return Short(0x08, CB, id, PinCode == "" ? [0] : [1, .. Utf8(PinCode)]);
                 case 0xE4: return Short(0x08, CB, id, AirplayPin == "" ? [0] : [AirplayPinMode, .. Utf8(AirplayPin)]);
                 case 0x3D: return Long(CB, id, Json(Mounts()));
-                case 0x3E: return Extended(CB, id, Json(List(Text(d))));
+                case 0x3E: return Long(CB, id, Json(List(Text(d))));
                 case 0x4C: return Short(0x08, CB, id, CloudStatus);
                 case 0x8F: return Short(0x08, CB, id, [CloudMode[1], CloudMode[0], .. CloudMode[2..]]);
                 case 0x79: return Sources.Find(s => s.Type == 2 && s.Index == d[0]) is { } h ? Short(0x08, CB, id, [h.Index, h.Icon, .. Utf8(h.Name)]) : null;
@@ -44,7 +44,9 @@ public sealed partial class Device
                 case 0xBA: return Long(CB, id, WindowList());
                 case 0x8D: return Short(0x08, CB, id, (byte)(Array.IndexOf(Windows, null) >= 0 ? 1 : 0));
                 case 0xBE: return Short(0x08, CB, id, (byte)Math.Min(Uploads.Count, 255));
-                case 0xC1: return Long(CB, id, Json(Uploads.Select(u => new { name = u.Name, status = u.Status, progress = u.Progress, index = u.Index })));
+                case 0xC1:
+                    foreach (var u in Uploads.Where(u => u.Status == "running")) u.Progress = (int)Math.Min(99, (DateTime.Now - u.Started) * 100 / UploadTime);
+                    return Long(CB, id, Json(Uploads.Select(u => new { name = u.Name, status = u.Status, progress = u.Progress, index = u.Index })));
                 case 0x7B: return Long(CB, id, Json(Downloads.Select(n => new { name = n, status = "done", preload = 100 })));
                 case 0xEB: return Long(CB, id, UserSettings());
                 default: return Simple(0x08, CB, id);
@@ -222,7 +224,7 @@ public sealed partial class Device
         name = Array.IndexOf(CloudIds, id) is var c && c >= 0 ? CloudNames[c] : id.StartsWith("netdrive") ? $"Netdrive {id[8..]}" : id,
         type = Array.IndexOf(CloudIds, id) >= 0 ? "cloud" : id.StartsWith("netdrive") ? "network" : "local",
         status = CloudDown(id) ? "unmounted" : "mounted",
-        permissions = "rw",
+        permissions = Permissions.GetValueOrDefault(id, "rw"),
     });
 
     object List(string url)
@@ -232,7 +234,9 @@ public sealed partial class Device
         if (dir == null || !Directory.Exists(dir) || CloudDown(drive)) return Array.Empty<object>();
         int preload = Array.IndexOf(CloudIds, drive) < 0 ? 100 : 0;
         var dirs = Directory.GetDirectories(dir).Order(StringComparer.Ordinal).Select(p => new { name = Path.GetFileName(p), type = "dir", preload });
-        var files = Directory.GetFiles(dir).Order(StringComparer.Ordinal).Select(p => new { name = Path.GetFileName(p), type = "file", preload });
+        // A cloud file is preloaded (100) once it has been downloaded.
+        var files = Directory.GetFiles(dir).Order(StringComparer.Ordinal).Select(p => Path.GetFileName(p))
+            .Select(n => new { name = n, type = "file", preload = Downloads.Contains(n) ? 100 : preload });
         return dirs.Concat(files);
     }
 
@@ -285,13 +289,25 @@ public sealed partial class Device
         TryUpload(u);
     }
 
-    // Copies the upload's source to the root of its target drive: "done" 100, or "failed" 0.
+    // Copies the upload's source to the root of its target drive: "done" 100, or "failed" 0; while
+    // UploadTime runs it is "running" (an abort before its end leaves the target without the file).
     void TryUpload(Upload u)
     {
         string dir = Path.Combine(o.Root, u.Target), src = Local(u.Name) ?? "";
         bool ok = File.Exists(src) && Directory.Exists(dir) && !CloudDown(u.Target);
-        if (ok) File.Copy(src, Path.Combine(dir, Path.GetFileName(src)), true);
-        (u.Status, u.Progress) = ok ? ("done", 100) : ("failed", 0);
+        if (ok && UploadTime > TimeSpan.Zero)
+        {
+            (u.Status, u.Progress, u.Started) = ("running", 0, DateTime.Now);
+            _ = Task.Delay(UploadTime).ContinueWith(_ => { lock (sync) if (u.Status == "running") Finish(u, src, dir); });
+        }
+        else if (ok) Finish(u, src, dir);
+        else (u.Status, u.Progress) = ("failed", 0);
         Log($"upload {u.Index} {u.Name} -> {u.Target}: {u.Status}");
+    }
+
+    void Finish(Upload u, string src, string dir)
+    {
+        File.Copy(src, Path.Combine(dir, Path.GetFileName(src)), true);
+        (u.Status, u.Progress) = ("done", 100);
     }
 }
