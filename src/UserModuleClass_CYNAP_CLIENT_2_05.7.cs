@@ -35,11 +35,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
             __context__.SourceCodeLine = 5136;
             __context__.SourceCodeLine = 5139;
             __context__.SourceCodeLine = 5143;
-            // Each pass handles one reply at the front of GSBUFFER. Every branch must remove that
-            // reply or clear the buffer. A branch that removes nothing leaves the same bytes in
-            // place, so the next pass sees the same reply again and only moves on once more data
-            // has arrived.
-            while ( Functions.TestForTrue  ( ( Functions.Length( GSBUFFER ))  ) ) 
+            // Each pass handles one CB reply at the front of GSBUFFER; any other reply goes back to
+            // PROCESSBUFFER. Every branch must remove that reply or clear the buffer. A branch that
+            // removes nothing leaves the same bytes in place, so the next pass sees the same reply
+            // again and only moves on once more data has arrived.
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) > 0 && (Byte( GSBUFFER , (int)( 1 ) ) & 128) == 0 && Byte( GSBUFFER , (int)( 2 ) ) == 203 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 5145;
                 // With fewer than three bytes there is no id to read, so GNCMDID keeps the value

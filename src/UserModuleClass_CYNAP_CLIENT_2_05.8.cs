@@ -29,8 +29,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             __context__.SourceCodeLine = 6223;
             // Each pass must shrink GSBUFFER. A branch that neither removes bytes nor clears the
-            // buffer would spin here forever.
-            while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ))  ) ) 
+            // buffer would spin here forever. A reply that is not a CC reply goes back to PROCESSBUFFER.
+            while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) > 0 && (Byte( GSBUFFER , (int)( 1 ) ) & 128) == 0 && Byte( GSBUFFER , (int)( 2 ) ) == 204 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6225;
                 // Byte 3 can only be read once at least 3 bytes are present. Otherwise LASTBYTE
@@ -583,7 +583,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             
             __context__.SourceCodeLine = 6599;
-            while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ))  ) ) 
+            while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) > 0 && Byte( GSBUFFER , (int)( 1 ) ) == 10 && Byte( GSBUFFER , (int)( 2 ) ) == 1 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6601;
                 // Byte 4 is only read once it exists. Otherwise LASTBYTE keeps its previous value.
