@@ -347,7 +347,7 @@ private object BROWSERURLENTER_OnPush_96(object __EventInfo__)
             __context__.SourceCodeLine = 9528;
             __LVL = (ushort) ( Functions.Length( BROWSERURL ) ) ; 
             __context__.SourceCodeLine = 9530;
-            MakeString ( __SPcs__7 , "{0}{1}{2}{3}\0{4}", "\r\u00CB*" , Functions.Chr ( __LVL >> 10 ) , Functions.Chr ( __LVL + 2 ) , Functions.Chr ( GNACTIVEWINDOW - 1 ) , BROWSERURL ) ; 
+            MakeString ( __SPcs__7 , "{0}{1}{2}{3}\0{4}", "\r\u00CB*" , Functions.Chr ( (__LVL + 2) >> 8 ) , Functions.Chr ( __LVL + 2 ) , Functions.Chr ( GNACTIVEWINDOW - 1 ) , BROWSERURL ) ; 
             __context__ . SourceCodeLine = 9531;
             SENDDATA ( __context__, __SPcs__7 ) ; 
             __context__.SourceCodeLine = 9533;

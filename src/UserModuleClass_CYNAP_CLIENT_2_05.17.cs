@@ -659,10 +659,10 @@ private object BOOKMARK_PRESSED_OnPush_195(object __EventInfo__)
             __context__.SourceCodeLine = 11702;
             
             __context__.SourceCodeLine = 11707;
-            // Frame layout (as BROWSERURLENTER): 0D CB 2A, LENGTH shifted right by 10, the low byte
-            // of LENGTH+2, the active window minus one, a zero byte, then the URL. Window numbering
-            // starts at 1, so window 1 is sent as 0.
-            MakeString ( TOALL , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*", Functions.Chr ( (int) ( (LENGTH >> 10) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
+            // Frame layout (as BROWSERURLENTER): 0D CB 2A, LENGTH+2 as two bytes, high byte first,
+            // the active window minus one, a zero byte, then the URL. Window numbering starts at 1,
+            // so window 1 is sent as 0.
+            MakeString ( TOALL , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*", Functions.Chr ( (int) ( ((LENGTH + 2) >> 8) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
             __context__.SourceCodeLine = 11708;
             SENDDATA (  __context__ , TOALL) ; 
             

@@ -708,8 +708,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 }
                             
                             __context__.SourceCodeLine = 5557;
-                            // Removes 8 bytes from the front of the buffer.
-                            TEMPSTR1 .UpdateValue ( Functions.Remove ( 8 ,  GSBUFFER )  ) ; 
+                            // Removes the 10-byte reply from the front of the buffer.
+                            TEMPSTR1 .UpdateValue ( Functions.Remove ( 10 ,  GSBUFFER )  ) ; 
                             } 
                         
                         else 

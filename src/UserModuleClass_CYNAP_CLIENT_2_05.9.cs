@@ -213,7 +213,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     case 8 : 
                         { 
                         __context__.SourceCodeLine = 6927;
-                        SCOMMAND  .UpdateValue ( ""  ) ; 
+                        SCOMMAND  .UpdateValue ( "\u0008Ëy\u0001\u0001"  ) ; 
                         __context__.SourceCodeLine = 6927;
                         return (ushort)( 1) ; 
                         } 

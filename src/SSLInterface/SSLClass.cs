@@ -235,17 +235,17 @@ namespace SSLInterface
         public string BookmarksName => _bookmarks.Text("name");
         public string BookmarksURL => _bookmarks.Text("url");
 
+        // Typed text holds one char per byte, as the module shows names (CONVERTFROMUTF8), and is taken as it is.
         public int AddBookmark(string name, string url) =>
-            _bookmarks.Add(new JsonObject { ["name"] = FromBytes(name), ["url"] = FromBytes(url) });
+            _bookmarks.Add(new JsonObject { ["name"] = name, ["url"] = url });
 
         public int DeleteBookmark(short position) => _bookmarks.Delete(position);
 
         // The whole list as a compact JSON array, brackets included.
         public string WriteBookmarksJSONFile() => _bookmarks.Write();
 
-        // Strings to and from the module hold one char per byte; JSON text and names are UTF-8 in those bytes.
+        // Strings to the module hold one char per byte; JSON text and names are UTF-8 in those bytes.
         private static string ToBytes(string text) => Encoding.Latin1.GetString(Encoding.UTF8.GetBytes(text));
-        private static string FromBytes(string bytes) => Encoding.UTF8.GetString(Encoding.Latin1.GetBytes(bytes));
 
         // A JSON array of flat objects with a 1-based cursor; the readers return "" and 0 when no entry is selected.
         private sealed class JsonList

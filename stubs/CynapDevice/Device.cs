@@ -169,6 +169,15 @@ public sealed partial class Device : IDisposable
         lock (sync) foreach (var l in links) l.Ssl.Dispose();
     }
 
+    /// <summary>Writes these bytes to every logged-in link in one write, as when replies queue up on the device.</summary>
+    public void Send(byte[] bytes)
+    {
+        Link[] logged;
+        lock (sync) logged = links.Where(l => l.LoggedIn).ToArray();
+        foreach (var l in logged) l.Write(bytes);
+        Log($"sent {Hex(bytes)}");
+    }
+
     /// <summary>Opens a window as the source-open frame does; returns its slot 1..4, or 0 when none is free.</summary>
     public int OpenWindow(byte type, int index, string file = "")
     {
@@ -201,6 +210,8 @@ public sealed partial class Device : IDisposable
         public readonly SslStream Ssl = ssl;
         public readonly string Who = who;
         public bool LoggedIn;
+
+        public void Write(byte[] bytes) { lock (this) Ssl.Write(bytes); }
     }
 
     async Task AcceptLoop(TcpListener l)
@@ -228,7 +239,7 @@ public sealed partial class Device : IDisposable
                 foreach (var reply in Replies(link, buf[..n]).Where(_ => !Silent))
                 {
                     Log($"{link.Who} -> {Hex(reply)}");
-                    await link.Ssl.WriteAsync(reply, cts.Token);
+                    link.Write(reply);
                 }
         }
         catch (Exception e) when (e is IOException or ObjectDisposedException or OperationCanceledException or System.Security.Authentication.AuthenticationException) { }

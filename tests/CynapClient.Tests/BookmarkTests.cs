@@ -25,13 +25,14 @@ public class BookmarkTests(Rig rig)
         Assert.Equal("http://a.example/", rig.Out("BOOKMARK_URL[2]"));
 
         int mark = rig.Mark();
-        rig.Host.Serial("ADDBOOKMARKNAME", "C");
-        rig.Host.Serial("ADDBOOKMARKURL", "http://c.example/");
+        // The panel types one char per byte, as the rows show names: é is the byte E9.
+        rig.Host.Serial("ADDBOOKMARKNAME", "Café");
+        rig.Host.Serial("ADDBOOKMARKURL", "http://café.example/");
         rig.Press("BOOKMARK_ADD");
-        Rig.Until(() => rig.Device.Bookmarks == List("A", "B", "C") && Rows("C", "B", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
+        Rig.Until(() => rig.Device.Bookmarks == List("A", "B", "Café") && Rows("Café", "B", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
 
         rig.Press("BOOKMARK_DELETE[2]");
-        Rig.Until(() => rig.Device.Bookmarks == List("A", "C") && Rows("C", "A", "") && rig.Out("NUMBER_OF_BOOKMARKS") == "2");
+        Rig.Until(() => rig.Device.Bookmarks == List("A", "Café") && Rows("Café", "A", "") && rig.Out("NUMBER_OF_BOOKMARKS") == "2");
         // The follow-ups (0.5 s after each change) ask for the list in the poll's form.
         Thread.Sleep(600);
         Assert.DoesNotContain(rig.Device.Received.Skip(mark), f => f[0] == 0x1B);
@@ -54,6 +55,10 @@ public class BookmarkTests(Rig rig)
     public void APressedBookmarkOpensInTheActiveBrowserWindow()
     {
         Show(2, "Site", "News");
+        // News (row 1) gets a 300-character address: its length takes two bytes.
+        string url = "http://news.example/" + new string('p', 280);
+        rig.Device.Bookmarks = rig.Device.Bookmarks.Replace("http://news.example/", url);
+        Rig.Until(() => { rig.Press("BOOKMARKS"); return rig.Out("BOOKMARK_URL[1]").Length > 100; });
         int slot = rig.Device.OpenWindow(3, 0);
         Assert.True(slot > 0, "no free window");
         try
@@ -62,6 +67,8 @@ public class BookmarkTests(Rig rig)
             if (rig.Out("ACTIVE_WINDOW") != $"{slot}") rig.Press($"WINDOW_SELECT[{slot}]");
             Rig.Until(() => rig.Out("ACTIVE_WINDOW") == $"{slot}" && rig.Out("BOOKMARK_ACTIVE_FB") != "1");
 
+            rig.Press("BOOKMARK_PRESSED[1]");
+            Rig.Until(() => rig.Device.Windows[slot - 1]?.Url == url);
             rig.Press("BOOKMARK_PRESSED[2]");
             Rig.Until(() => rig.Device.Windows[slot - 1]?.Url == "http://site.example/" && rig.Out("BOOKMARK_ACTIVE_FB") == "1");
         }

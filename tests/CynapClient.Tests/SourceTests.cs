@@ -9,6 +9,7 @@ public class SourceTests(Rig rig)
     public void TheSourceListFillsTheInputsAndSources()
     {
         Rig.Until(() => rig.Out("INPUT1_NAME") == "HDMI 1" && rig.Out("INPUT1_ENABLED") == "1" && rig.Out("SOURCE_WEBRTC_ENABLED") == "1"
+            && rig.Out("INPUT2_NAME") == "HDMI 2" && rig.Out("INPUT2_ENABLED") == "1"
             && Enumerable.Range(1, 4).All(i => rig.Out($"INPUT_STREAM{i}_NAME") == $"Stream {i}" && rig.Out($"SOURCE_STREAM{i}_ENABLED") == "1")
             && Enumerable.Range(1, 2).All(i => rig.Out($"INPUT_WEBCAM{i}_NAME") == $"Webcam {i}" && rig.Out($"SOURCE_WEBCAM{i}_ENABLED") == "1"), 30);
     }

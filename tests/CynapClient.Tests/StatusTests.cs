@@ -31,10 +31,25 @@ public class StatusTests(Rig rig)
     [Fact]
     public void ARawCommandReachesTheDeviceUnchanged()
     {
-        byte[] frame = [0x08, 0xCB, 0x79, 0x01, 0x01]; // HDMI input 2: the poll never asks for it
+        byte[] frame = [0x08, 0xCB, 0x79, 0x01, 0x02]; // a third HDMI input: the poll never asks for it
         int mark = rig.Mark();
         rig.Host.Serial("SENDCOMMAND", string.Concat(frame.Select(b => (char)b)));
         Rig.Until(() => rig.Device.Received.Skip(mark).Any(f => f.SequenceEqual(frame)));
+    }
+
+    [Fact]
+    public void AReplyQueuedBehindTheCloudModesReplyIsHandled()
+    {
+        var names = new List<string>();
+        void Seen(string name, object value) { if (name == "BOX_NAME") lock (names) names.Add($"{value}"); }
+        rig.Host.OutputChanged += Seen;
+        try
+        {
+            rig.Device.Send([0x08, 0xCB, 0x8F, 0x06, 1, 1, 1, 1, 1, 1, 0x08, 0xCB, 0x03, 0x05, .. "HELLO"u8]);
+            Rig.Until(() => { lock (names) return names.Contains("HELLO"); }, 5);
+        }
+        finally { rig.Host.OutputChanged -= Seen; }
+        Rig.Until(() => rig.Out("BOX_NAME") == "CYNAP");
     }
 
     [Fact]

@@ -180,9 +180,10 @@ public class WindowTests(Rig rig)
             rig.SelectWindow(2);
             rig.Press("WWW");
             Rig.Until(() => rig.Out("BROWSER_KEYBOARD_SHOW") == "1");
-            rig.Host.Serial("BROWSERURL", "http://example.org/page");
+            string url = "http://example.org/" + new string('p', 281); // 300 characters: the length takes two bytes
+            rig.Host.Serial("BROWSERURL", url);
             rig.Press("BROWSERURLENTER");
-            Rig.Until(() => w.Url == "http://example.org/page" && rig.Out("BROWSER_KEYBOARD_SHOW") == "0");
+            Rig.Until(() => w.Url == url && rig.Out("BROWSER_KEYBOARD_SHOW") == "0");
             rig.Press("WWW");
             Rig.Until(() => rig.Out("BROWSER_KEYBOARD_SHOW") == "1");
             rig.Press("BROWSERKEYBOARDCLOSE");
