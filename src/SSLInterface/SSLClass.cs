@@ -69,6 +69,9 @@ namespace SSLInterface
                 var tcp = new TcpClient();
                 try
                 {
+                    // An empty host names no device; TcpClient would take it for this machine.
+                    if (string.IsNullOrEmpty(host))
+                        throw new ArgumentException("no host", nameof(host));
                     tcp.Connect(host, port);
                     ssl = new SslStream(tcp.GetStream(), false, (sender, certificate, chain, errors) => true);
                     ssl.AuthenticateAsClient(host);

@@ -46,11 +46,9 @@ public class DriveTests(Rig rig) : IDisposable
         rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inFolder, folder);
         Assert.Equal([folder, "Internal", "1", "2"], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT"), rig.Out("PATH_TYPE[1]"), rig.Out("PATH_TYPE[2]")]);
         Func<bool> inSub = () => rig.Out("NUMBER_OF_PATHS") == "0" && rig.Out("PATH_ENABLED[1]") == "0";
-        rig.Listed(() => rig.Press("PATH_PRESSED[1]"), $"Internal:///{folder}/sub/", inSub,
-            () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inSub, folder, "sub"));
+        rig.Listed(() => rig.Press("PATH_PRESSED[1]"), $"Internal:///{folder}/sub/", inSub);
         Assert.Equal(["sub", folder], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT")]);
-        rig.Listed(() => rig.Press("BACK_BUTTON"), $"Internal:///{folder}/", inFolder,
-            () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inFolder, folder));
+        rig.Listed(() => rig.Press("BACK_BUTTON"), $"Internal:///{folder}/", inFolder);
         Assert.Equal([folder, "Internal"], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT")]);
         rig.Press("BACK_BUTTON"); // the drive's root is not asked again
         Rig.Until(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == "Internal");
@@ -158,14 +156,6 @@ static class Browsing
     // The first row that shows this text (0: none).
     public static int Row(this Rig rig, string text) => Enumerable.Range(1, 12).FirstOrDefault(i => rig.Out($"PATH_NAME[{i}]") == text);
 
-    // The module drops a reply it reads together with a reply of the other set (its parser takes the
-    // second by the first one's set), so a list now and then never shows; a panel user then goes there again.
-    static bool Shown(Func<bool> cond, int seconds = 4)
-    {
-        try { Rig.Until(cond, seconds); return true; }
-        catch (TimeoutException) { return false; }
-    }
-
     // Selects a drive and goes down through these folders, showing so many rows, until `shown`.
     public static void Open(this Rig rig, string select, string drive, Func<bool> shown, params string[] path) =>
         rig.Open(select, drive, shown, path, 12);
@@ -175,31 +165,23 @@ static class Browsing
 
     static void Open(this Rig rig, string select, string drive, Func<bool> shown, string[] path, ushort rows)
     {
-        for (int attempt = 1; !TryOpen(); attempt++)
-            if (attempt == 3) throw new TimeoutException($"{drive}:///{string.Join('/', path)} not shown");
-
-        bool TryOpen()
+        rig.Host.Analog("NUMBER_OF_FILE_LINES", 12);
+        rig.Press(select);
+        foreach (var folder in path)
         {
-            rig.Host.Analog("NUMBER_OF_FILE_LINES", 12);
-            rig.Press(select);
-            foreach (var folder in path)
-            {
-                if (!Shown(() => rig.Row(folder) > 0)) return false;
-                int row = rig.Row(folder);
-                if (folder == path[^1]) rig.Host.Analog("NUMBER_OF_FILE_LINES", rows);
-                rig.Press($"PATH_PRESSED[{row}]");
-            }
-            return Shown(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == (path.Length > 0 ? path[^1] : drive) && shown());
+            Rig.Until(() => rig.Row(folder) > 0);
+            if (folder == path[^1]) rig.Host.Analog("NUMBER_OF_FILE_LINES", rows);
+            rig.Press($"PATH_PRESSED[{rig.Row(folder)}]");
         }
+        Rig.Until(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == (path.Length > 0 ? path[^1] : drive) && shown());
     }
 
-    // Does what asks the device for the list at `url`; when the list does not show, `again` brings it.
-    public static void Listed(this Rig rig, Action act, string url, Func<bool> shown, Action again)
+    // Does what asks the device for the list at `url`, then waits until the list shows.
+    public static void Listed(this Rig rig, Action act, string url, Func<bool> shown)
     {
         int mark = rig.Mark();
         act();
         var u = Encoding.Latin1.GetBytes(url);
-        Rig.Until(() => rig.Got(mark, [0x0C, 0xCB, 0x3E, (byte)(u.Length >> 8), (byte)u.Length, .. u]));
-        if (!Shown(shown)) again();
+        Rig.Until(() => rig.Got(mark, [0x0C, 0xCB, 0x3E, (byte)(u.Length >> 8), (byte)u.Length, .. u]) && shown());
     }
 }

@@ -37,7 +37,7 @@ public class FileTests(Rig rig) : IDisposable
         rig.Press("OPTIONS_PATH_PRESSED[2]");
         Rig.Until(() => rig.Out("UPLOAD_OPTIONS_SHOW") == "1" && rig.Out("BROWSE_LIST_HEADER_TEXT") == "old.txt");
         Func<bool> one = () => rig.Out("NUMBER_OF_PATHS") == "1" && rig.Rows(2) == "doc.pdf ";
-        rig.Listed(() => rig.Press("UPLOAD_DELETE_BUTTON"), $"Internal:///{folder}/", one, () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", one, folder));
+        rig.Listed(() => rig.Press("UPLOAD_DELETE_BUTTON"), $"Internal:///{folder}/", one);
         Assert.False(File.Exists(Local("Internal", folder, "old.txt")));
     }
 
@@ -62,10 +62,11 @@ public class FileTests(Rig rig) : IDisposable
         mark = rig.Mark();
         rig.Press("DOWNLOAD_FILE_BUTTON");
         Rig.Until(() => File.Exists(Local("downloads", a)));
-        // The folder is asked again (now with the file preloaded); a press opens the drive's own file.
+        // The module steps back and asks for the folder again; listed anew, the file is preloaded
+        // and a press opens the drive's own file.
         var list = Frame(0x3E, [], $"dropbox:///{folder}/");
         Rig.Until(() => rig.Device.Received.Skip(mark).Count(f => f.SequenceEqual(list)) >= 2);
-        Thread.Sleep(500);
+        rig.Open("DRIVE_DROPBOX_SELECT", "dropbox", both, folder);
         rig.Press("PATH_PRESSED[1]");
         Opened(Local("dropbox", folder, a));
     }
