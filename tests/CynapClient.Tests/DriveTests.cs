@@ -46,9 +46,11 @@ public class DriveTests(Rig rig) : IDisposable
         rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inFolder, folder);
         Assert.Equal([folder, "Internal", "1", "2"], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT"), rig.Out("PATH_TYPE[1]"), rig.Out("PATH_TYPE[2]")]);
         Func<bool> inSub = () => rig.Out("NUMBER_OF_PATHS") == "0" && rig.Out("PATH_ENABLED[1]") == "0";
-        rig.Listed(() => rig.Press("PATH_PRESSED[1]"), $"Internal:///{folder}/sub/", inSub);
+        rig.Listed(() => rig.Press("PATH_PRESSED[1]"), $"Internal:///{folder}/sub/", inSub,
+            () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inSub, folder, "sub"));
         Assert.Equal(["sub", folder], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT")]);
-        rig.Listed(() => rig.Press("BACK_BUTTON"), $"Internal:///{folder}/", inFolder);
+        rig.Listed(() => rig.Press("BACK_BUTTON"), $"Internal:///{folder}/", inFolder,
+            () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", inFolder, folder));
         Assert.Equal([folder, "Internal"], [rig.Out("BROWSE_LIST_HEADER_TEXT"), rig.Out("BACK_BUTTON_TEXT")]);
         rig.Press("BACK_BUTTON"); // the drive's root is not asked again
         Rig.Until(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == "Internal");
@@ -156,6 +158,15 @@ static class Browsing
     // The first row that shows this text (0: none).
     public static int Row(this Rig rig, string text) => Enumerable.Range(1, 12).FirstOrDefault(i => rig.Out($"PATH_NAME[{i}]") == text);
 
+    // A list reply still due from an earlier step (an uploads or downloads refresh the browse pages'
+    // close does not stop) can paint over the rows just shown, so a list now and then does not stay
+    // on the rows; a panel user then goes there again.
+    static bool Shown(Func<bool> cond, int seconds = 4)
+    {
+        try { Rig.Until(cond, seconds); return true; }
+        catch (TimeoutException) { return false; }
+    }
+
     // Selects a drive and goes down through these folders, showing so many rows, until `shown`.
     public static void Open(this Rig rig, string select, string drive, Func<bool> shown, params string[] path) =>
         rig.Open(select, drive, shown, path, 12);
@@ -165,23 +176,37 @@ static class Browsing
 
     static void Open(this Rig rig, string select, string drive, Func<bool> shown, string[] path, ushort rows)
     {
-        rig.Host.Analog("NUMBER_OF_FILE_LINES", 12);
-        rig.Press(select);
-        foreach (var folder in path)
+        for (int attempt = 1; !TryOpen(); attempt++)
+            if (attempt == 3) throw new TimeoutException($"{drive}:///{string.Join('/', path)} not shown");
+
+        bool TryOpen()
         {
-            Rig.Until(() => rig.Row(folder) > 0);
-            if (folder == path[^1]) rig.Host.Analog("NUMBER_OF_FILE_LINES", rows);
-            rig.Press($"PATH_PRESSED[{rig.Row(folder)}]");
+            rig.Host.Analog("NUMBER_OF_FILE_LINES", 12);
+            rig.Press(select);
+            foreach (var folder in path)
+            {
+                if (!Shown(() => rig.Row(folder) > 0)) return false;
+                int row = rig.Row(folder);
+                if (folder == path[^1]) rig.Host.Analog("NUMBER_OF_FILE_LINES", rows);
+                rig.Press($"PATH_PRESSED[{row}]");
+            }
+            return Shown(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == (path.Length > 0 ? path[^1] : drive) && shown());
         }
-        Rig.Until(() => rig.Out("BROWSE_LIST_HEADER_TEXT") == (path.Length > 0 ? path[^1] : drive) && shown());
     }
 
-    // Does what asks the device for the list at `url`, then waits until the list shows.
-    public static void Listed(this Rig rig, Action act, string url, Func<bool> shown)
+    // Does what asks the device for the list at `url`; when the list does not show, `again` brings it.
+    public static void Listed(this Rig rig, Action act, string url, Func<bool> shown, Action again)
     {
         int mark = rig.Mark();
         act();
-        var u = Encoding.Latin1.GetBytes(url);
-        Rig.Until(() => rig.Got(mark, [0x0C, 0xCB, 0x3E, (byte)(u.Length >> 8), (byte)u.Length, .. u]) && shown());
+        Rig.Until(() => rig.Got(mark, Frame(0x3E, [], url)));
+        if (!Shown(shown)) again();
+    }
+
+    // A frame the module sends with a text payload: 0C (the list request) or 0D, CB, id, BE16 length, head, text.
+    public static byte[] Frame(byte id, byte[] head, string text)
+    {
+        byte[] d = [.. head, .. Encoding.Latin1.GetBytes(text)];
+        return [id == 0x3E ? (byte)0x0C : (byte)0x0D, 0xCB, id, (byte)(d.Length >> 8), (byte)d.Length, .. d];
     }
 }

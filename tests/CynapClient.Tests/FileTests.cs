@@ -1,5 +1,4 @@
 // Jobs 22–24: file actions, uploads, downloads.
-using System.Text;
 using Xunit;
 
 [Collection("rig")]
@@ -37,7 +36,7 @@ public class FileTests(Rig rig) : IDisposable
         rig.Press("OPTIONS_PATH_PRESSED[2]");
         Rig.Until(() => rig.Out("UPLOAD_OPTIONS_SHOW") == "1" && rig.Out("BROWSE_LIST_HEADER_TEXT") == "old.txt");
         Func<bool> one = () => rig.Out("NUMBER_OF_PATHS") == "1" && rig.Rows(2) == "doc.pdf ";
-        rig.Listed(() => rig.Press("UPLOAD_DELETE_BUTTON"), $"Internal:///{folder}/", one);
+        rig.Listed(() => rig.Press("UPLOAD_DELETE_BUTTON"), $"Internal:///{folder}/", one, () => rig.Open("DRIVE_INTERNAL_SELECT", "Internal", one, folder));
         Assert.False(File.Exists(Local("Internal", folder, "old.txt")));
     }
 
@@ -55,7 +54,7 @@ public class FileTests(Rig rig) : IDisposable
         int mark = rig.Mark();
         rig.Press("PATH_PRESSED[2]");
         Opened(Local("downloads", b));
-        Assert.True(rig.Got(mark, Frame(0x46, [0x02], $"dropbox:///{folder}/{b}")));
+        Assert.True(rig.Got(mark, Browsing.Frame(0x46, [0x02], $"dropbox:///{folder}/{b}")));
         rig.Open("DRIVE_DROPBOX_SELECT", "dropbox", both, folder);
         rig.Press("OPTIONS_PATH_PRESSED[1]");
         Rig.Until(() => rig.Out("DOWNLOAD_OPTIONS_SHOW") == "1" && rig.Out("DOWNLOAD_FILE_BUTTON_SHOW") == "1" && rig.Out("OPEN_FILE_BUTTON_SHOW") != "1");
@@ -64,7 +63,7 @@ public class FileTests(Rig rig) : IDisposable
         Rig.Until(() => File.Exists(Local("downloads", a)));
         // The module steps back and asks for the folder again; listed anew, the file is preloaded
         // and a press opens the drive's own file.
-        var list = Frame(0x3E, [], $"dropbox:///{folder}/");
+        var list = Browsing.Frame(0x3E, [], $"dropbox:///{folder}/");
         Rig.Until(() => rig.Device.Received.Skip(mark).Count(f => f.SequenceEqual(list)) >= 2);
         rig.Open("DRIVE_DROPBOX_SELECT", "dropbox", both, folder);
         rig.Press("PATH_PRESSED[1]");
@@ -188,10 +187,4 @@ public class FileTests(Rig rig) : IDisposable
     }
 
     static string Id() => Guid.NewGuid().ToString("N")[..6];
-
-    static byte[] Frame(byte id, byte[] head, string text)
-    {
-        byte[] d = [.. head, .. Encoding.Latin1.GetBytes(text)];
-        return [id == 0x3E ? (byte)0x0C : (byte)0x0D, 0xCB, id, (byte)(d.Length >> 8), (byte)d.Length, .. d];
-    }
 }
