@@ -424,7 +424,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// <summary>
         /// Converts a UTF-8 string to one byte per character, covering only the two lead bytes that
         /// map to code points 128 to 255. For example, bytes 195,169 become 169+64 = 233, and bytes
-        /// 194,169 become 169-64 = 105. Bytes up to and including 192 are copied unchanged, so
+        /// 194,169 become 169. Bytes up to and including 192 are copied unchanged, so
         /// plain ASCII passes through as is. The result is limited to the 255-character capacity of
         /// SUNICODE.
         /// </summary>
@@ -470,8 +470,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         {
                         __context__.SourceCodeLine = 2090;
                         // With lead byte 194, continuation bytes 128 to 191 map to code points 128
-                        // to 191. Subtracting 64 gives the value that Chr emits here.
-                        NUNICODECHAR = (ushort) ( (Functions.Byte( SUTF8 , (int)( NCHARPOINT ) ) - 64) ) ; 
+                        // to 191, so the continuation byte is the value that Chr emits here.
+                        NUNICODECHAR = (ushort) ( (Functions.Byte( SUTF8 , (int)( NCHARPOINT ) )) ) ; 
                         }
                     
                     else if ( (__SPLS_TMPVAR__SWTCH_1__ == ( 195)) ) 

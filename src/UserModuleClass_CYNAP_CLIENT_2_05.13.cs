@@ -222,9 +222,10 @@ private object WINDOW_CLOSE_OnPush_111(object __EventInfo__)
         __context__.SourceCodeLine = 9834;
         SENDDATA (  __context__ , VAR_SEND) ; 
         __context__.SourceCodeLine = 9835;
-        // GNACTIVEWINDOW is cleared whichever index was closed, even one that was not active.
+        // GNACTIVEWINDOW is cleared only when the closed window was the active one.
         // Unlike ACTIVE_WINDOW_CLOSE, WINDOWCONTROL is not called afterwards.
-        GNACTIVEWINDOW = (ushort) ( 0 ) ; 
+        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNACTIVEWINDOW == VAR_INDEXVALUE))  ) ) 
+            GNACTIVEWINDOW = (ushort) ( 0 ) ; 
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }

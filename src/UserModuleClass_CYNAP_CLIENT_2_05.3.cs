@@ -193,6 +193,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     }
                 
                 __context__.SourceCodeLine = 3199;
+                // The account indexes are found again in each reply.
+                GNSKYPESETTINGS = (ushort) ( 0 ) ; 
+                GNSKYPEOFFICE365 = (ushort) ( 0 ) ; 
                 // Checks entries 1 to E; with E = 0 the body never runs. If several entries share
                 // a type, the highest index wins.
                 ushort __FN_FORSTART_VAL__1 = (ushort) 1;
@@ -204,9 +207,6 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     if ( Functions.TestForTrue ( Functions.BoolToInt ( SKYPEACCOUNTS [ B] . ACCOUNTTYPE == "settings") ) ) 
                         { 
                         __context__.SourceCodeLine = 3201;
-                        // GNSKYPESETTINGS and GNSKYPEOFFICE365 are only ever raised in this
-                        // method, never reset to 0. An index found in an earlier reply therefore
-                        // still counts as present.
                         GNSKYPESETTINGS = (ushort) ( B ) ; 
                         }
                     

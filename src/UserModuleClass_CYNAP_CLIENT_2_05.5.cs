@@ -800,8 +800,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
         if ( Functions.TestForTrue  ( ( BPDFACTIVE)  ) ) 
             {
             __context__.SourceCodeLine = 4215;
-            // LMAX is printed first: LMAX 12 and LX 3 give "12/3".
-            MakeString ( STEMP3 , "{0:d}/{1:d}", (int)( LMAX ) , (int)( LX ) ) ; 
+            // The page LX is printed before the count LMAX: LX 3 and LMAX 12 give "3/12".
+            MakeString ( STEMP3 , "{0:d}/{1:d}", (int)( LX ) , (int)( LMAX ) ) ; 
             __context__.SourceCodeLine = 4216;
             ((CrestronString)GSEXTRAWINDOWDATA[ NWINDOW ])  . UpdateValue ( STEMP3  ) ; 
             } 

@@ -300,6 +300,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             // Total size is the two-byte payload length plus 5 header bytes. This
                             // whole span is taken into TEMPSTR, and then the header is cut off it.
                             GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                                {
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
+                                }
                             __context__.SourceCodeLine = 5334;
                             TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5335;
@@ -330,6 +335,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             { 
                             __context__.SourceCodeLine = 5354;
                             GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                                {
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
+                                }
                             __context__.SourceCodeLine = 5355;
                             // Same framing as the mounts reply: the header is stripped from
                             // TEMPSTR, and only the payload reaches PathsJSON.

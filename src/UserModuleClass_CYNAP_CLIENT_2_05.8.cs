@@ -5,8 +5,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// <summary>
         /// Drains GSBUFFER one fixed-size status reply at a time. The command byte is at position 3
         /// (Byte positions are 1-based) and the value byte is at position 5. The loop ends only
-        /// when GSBUFFER is empty, so every branch must either remove a whole reply or clear the
-        /// buffer.
+        /// when GSBUFFER is empty, so every branch must either remove a whole reply, clear the
+        /// buffer, or leave a reply whose rest is still to arrive.
         /// </summary>
         private void PROCESSCCCOMMAND(Crestron.Logos.SplusObjects.SplusExecutionContext __context__)
         {
@@ -28,8 +28,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             
             __context__.SourceCodeLine = 6223;
-            // Each pass must shrink GSBUFFER. A branch that neither removes bytes nor clears the
-            // buffer would spin here forever. A reply that is not a CC reply goes back to PROCESSBUFFER.
+            // Each pass must shrink GSBUFFER, or wait for the rest of a reply: a branch that neither
+            // removes bytes nor clears the buffer goes round again until more bytes have arrived. A
+            // reply that is not a CC reply goes back to PROCESSBUFFER.
             while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) > 0 && (Byte( GSBUFFER , (int)( 1 ) ) & 128) == 0 && Byte( GSBUFFER , (int)( 2 ) ) == 204 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6225;
@@ -452,6 +453,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6497;
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
                                 }
                             
                             __context__.SourceCodeLine = 6501;
@@ -561,7 +564,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// <summary>
         /// Handles the extended replies, whose command byte is at position 4. Bytes 5 to 8 hold a
         /// 32-bit big-endian payload length, and the payload follows those 8 header bytes. Like the
-        /// short-reply handler, it loops until GSBUFFER is empty.
+        /// short-reply handler, it loops until GSBUFFER is empty, and a reply that is not all there
+        /// yet waits in the buffer for its rest.
         /// </summary>
         private void PROCESSEXTENDEDCOMMAND(Crestron.Logos.SplusObjects.SplusExecutionContext __context__)
         {
@@ -624,6 +628,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6626;
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
                                 }
                             
                             __context__.SourceCodeLine = 6630;
@@ -668,6 +674,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6657;
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
                                 }
                             
                             __context__.SourceCodeLine = 6661;
@@ -728,6 +736,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6696;
+                                // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
+                                break ; 
                                 }
                             
                             __context__.SourceCodeLine = 6700;

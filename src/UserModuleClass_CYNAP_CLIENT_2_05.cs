@@ -72,8 +72,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __context__.SourceCodeLine = 2189;
                 // Permissions are read only when the status string equals "mounted" exactly. For
                 // any other status MountPermissions is not queried in this iteration, and
-                // GSTHEPERMISSIONS keeps whatever it already held. The permission ladders below
-                // read this buffer in every branch, whatever the status.
+                // GSTHEPERMISSIONS is emptied, so the mount does not take the previous mount's code.
+                // The permission ladders below read this buffer in every branch, whatever the status.
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GSTHEDRIVESTATUS == "mounted" ))  ) ) 
                     {
                     __context__.SourceCodeLine = 2191;
@@ -82,6 +82,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     // to 1 or 2.
                     GSTHEPERMISSIONS  .UpdateValue ( CYNAP . MountPermissions ) ; 
                     } 
+                
+                else 
+                    { GSTHEPERMISSIONS  .UpdateValue ( "" ) ; } 
                 
                 __context__.SourceCodeLine = 2194;
                 // Start of an if/else-if chain over exact ID strings, so each iteration takes at

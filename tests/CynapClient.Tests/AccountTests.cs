@@ -22,6 +22,21 @@ public class AccountTests(Rig rig)
         Rig.Until(() => Fb("0", "1"));
     }
 
+    // A reply that arrives in two pieces is read once it is whole.
+    [Fact]
+    public void AnAccountsReplyInTwoPiecesIsReadWhole()
+    {
+        rig.Device.SkypeAccounts.RemoveAt(1); // no Office 365 account: the local account setting is not offered
+        try
+        {
+            Rig.Until(() => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") != "1");
+            byte[] json = """[{"name":"Local","type":"settings"},{"name":"Room","type":"office365"}]"""u8.ToArray();
+            rig.SendSplit([0x0C, 0xCC, 0x55, 0x00, (byte)json.Length, .. json], () => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") == "1");
+        }
+        finally { rig.Device.SkypeAccounts.Add(new("Room", "office365")); }
+        Rig.Until(() => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") == "1");
+    }
+
     // The reply's order decides which account the Skype source opens: the local one or the Office 365 one.
     [Fact]
     public void TheChosenAccountIsTheOneTheSkypeSourceOpens()

@@ -21,7 +21,7 @@ public class BookmarkTests(Rig rig)
     [Fact]
     public void TheListShowsAndAddAndDeleteChangeItOnTheDevice()
     {
-        Show(3, "A", "B");
+        Show(3, "A", "B±"); // ± is C2 B1 in UTF-8
         Assert.Equal("http://a.example/", rig.Out("BOOKMARK_URL[2]"));
 
         int mark = rig.Mark();
@@ -29,13 +29,18 @@ public class BookmarkTests(Rig rig)
         rig.Host.Serial("ADDBOOKMARKNAME", "Café");
         rig.Host.Serial("ADDBOOKMARKURL", "http://café.example/");
         rig.Press("BOOKMARK_ADD");
-        Rig.Until(() => rig.Device.Bookmarks == List("A", "B", "Café") && Rows("Café", "B", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
+        Rig.Until(() => rig.Device.Bookmarks == List("A", "B±", "Café") && Rows("Café", "B±", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
 
         rig.Press("BOOKMARK_DELETE[2]");
         Rig.Until(() => rig.Device.Bookmarks == List("A", "Café") && Rows("Café", "A", "") && rig.Out("NUMBER_OF_BOOKMARKS") == "2");
         // The follow-ups (0.5 s after each change) ask for the list in the poll's form.
         Thread.Sleep(600);
         Assert.DoesNotContain(rig.Device.Received.Skip(mark), f => f[0] == 0x1B);
+
+        // A list that arrives in two pieces is shown once it is whole.
+        byte[] list = [.. System.Text.Encoding.UTF8.GetBytes(List("A", "Café", "Z"))];
+        rig.SendSplit([0x0A, 0x01, 0xCC, 0x66, 0, 0, (byte)(list.Length >> 8), (byte)list.Length, .. list],
+            () => Rows("Z", "Café", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
     }
 
     [Fact]

@@ -19,6 +19,10 @@ public class DriveTests(Rig rig) : IDisposable
     {
         Rig.Until(() => rig.Out("DRIVE_INTERNAL_NAME") == "Internal" && rig.Out("DRIVE_USB_MOUNTED") == "1");
         Assert.Equal("Dropbox", rig.Out("DRIVE_DROPBOX_NAME"));
+        // A mounts reply that arrives in two pieces is read once it is whole.
+        byte[] mounts = """[{"id":"Internal","name":"Split","type":"local","status":"mounted","permissions":"rw"}]"""u8.ToArray();
+        rig.SendSplit([0x0C, 0xCB, 0x3D, 0x00, (byte)mounts.Length, .. mounts], () => rig.Out("DRIVE_INTERNAL_NAME") == "Split");
+        Rig.Until(() => rig.Out("DRIVE_INTERNAL_NAME") == "Internal");
         // A read-only FTP drive appears, but is no upload target; the writable USB drive is one.
         rig.Device.Permissions["FTP"] = "ro";
         var ftp = Directory.CreateDirectory(Path.Combine(rig.Root, "FTP"));
@@ -59,6 +63,18 @@ public class DriveTests(Rig rig) : IDisposable
         Rig.Until(() => rig.Out("BROWSE_LOCAL_DRIVES_SUBPAGE_FB") == "1" && rig.Out("BROWSE_FILES_SUBPAGE_FB") == "0" && rig.Got(mark, 0x08, 0xCB, 0x3D, 0x00));
         rig.Press("BROWSE_CLOSE_WINDOWS");
         Rig.Until(() => rig.Out("BROWSE_LOCAL_DRIVES_SUBPAGE_FB") == "0");
+    }
+
+    // A paths reply that arrives in two pieces is shown once it is whole, in the short and the extended form.
+    [Fact]
+    public void APathsReplyInTwoPiecesIsShownWhole()
+    {
+        var folder = rig.Folder("Internal", "a.txt");
+        rig.Open("DRIVE_INTERNAL_SELECT", "Internal", () => rig.Rows(1) == "a.txt", folder);
+        byte[] json = """[{"name":"b.txt","type":"file","preload":100}]"""u8.ToArray();
+        rig.SendSplit([0x0C, 0xCB, 0x3E, 0x00, (byte)json.Length, .. json], () => rig.Rows(1) == "b.txt");
+        json = """[{"name":"c.txt","type":"file","preload":100}]"""u8.ToArray();
+        rig.SendSplit([0x0A, 0x01, 0xCB, 0x3E, 0, 0, 0, (byte)json.Length, .. json], () => rig.Rows(1) == "c.txt");
     }
 
     [Fact]

@@ -38,6 +38,22 @@ public sealed class Rig : IDisposable
         }
     }
 
+    // Sends this reply in two pieces, a second apart, while the device answers nothing else, as a long
+    // reply can arrive; `read` must hold before the device answers again.
+    public void SendSplit(byte[] reply, Func<bool> read)
+    {
+        Device.Silent = true;
+        try
+        {
+            Thread.Sleep(200); // replies already on their way arrive first
+            Device.Send(reply[..(reply.Length / 2)]);
+            Thread.Sleep(1000);
+            Device.Send(reply[(reply.Length / 2)..]);
+            Until(read, 3);
+        }
+        finally { Device.Silent = false; }
+    }
+
     public int Mark() => Device.Received.Count;
 
     // True once the device has received, after the mark, a frame that starts with these bytes.

@@ -53,6 +53,14 @@ public class StatusTests(Rig rig)
     }
 
     [Fact]
+    public void AScreensaverSettingsReplyInTwoPiecesIsReadWhole()
+    {
+        Rig.Until(() => rig.Out("PRESENTATION_SCREENSAVER_SHOW") != "1");
+        rig.SendSplit([0x0A, 0x01, 0xCC, 0x72, 0, 0, 0, 3, 0, 0, 1], () => rig.Out("PRESENTATION_SCREENSAVER_SHOW") == "1");
+        Rig.Until(() => rig.Out("PRESENTATION_SCREENSAVER_SHOW") == "0");
+    }
+
+    [Fact]
     public void HidingTheFirmwareNoticeClearsItOnTheDevice()
     {
         try

@@ -188,6 +188,12 @@ public class WindowTests(Rig rig)
             Rig.Until(() => rig.Out("BROWSER_KEYBOARD_SHOW") == "1");
             rig.Press("BROWSERKEYBOARDCLOSE");
             Rig.Until(() => rig.Out("BROWSER_KEYBOARD_SHOW") == "0");
+            // A PDF in the browser: its counter gives the page, then the count; the PDF edit bar of
+            // a window in that place shows it.
+            (w.PdfActive, w.PdfPages, w.PdfPage) = (1, 12, 3);
+            Rig.Until(() => rig.Out("FULLPAGE_SHOW") == "1");
+            w.Type = 9;
+            Rig.Until(() => rig.Out("WINDOW_DATA") == "3/12");
         }
         finally { rig.CloseAllWindows(); }
     }
