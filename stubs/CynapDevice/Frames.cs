@@ -126,8 +126,8 @@ public sealed partial class Device
     }
 
     static byte[] Short(byte h, byte set, byte id, params byte[] data) => [h, set, id, (byte)data.Length, .. data];
-    static byte[] Long(byte set, byte id, byte[] data) => [0x0C, set, id, (byte)(data.Length >> 8), (byte)data.Length, .. data];
-    static byte[] Extended(byte set, byte id, byte[] data) => [0x0A, 0x01, set, id, .. Be32((uint)data.Length), .. data];
+    public static byte[] Long(byte set, byte id, byte[] data) => [0x0C, set, id, (byte)(data.Length >> 8), (byte)data.Length, .. data];
+    public static byte[] Extended(byte set, byte id, byte[] data) => [0x0A, 0x01, set, id, .. Be32((uint)data.Length), .. data];
     static byte[] Utf8(string s) => Encoding.UTF8.GetBytes(s);
     static byte[] Json(object o) => JsonSerializer.SerializeToUtf8Bytes(o, JsonOptions);
 

@@ -31,7 +31,7 @@ public class AccountTests(Rig rig)
         {
             Rig.Until(() => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") != "1");
             byte[] json = """[{"name":"Local","type":"settings"},{"name":"Room","type":"office365"}]"""u8.ToArray();
-            rig.SendSplit([0x0C, 0xCC, 0x55, 0x00, (byte)json.Length, .. json], () => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") == "1");
+            rig.SendSplit(Device.Long(0xCC, 0x55, json), () => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") == "1");
         }
         finally { rig.Device.SkypeAccounts.Add(new("Room", "office365")); }
         Rig.Until(() => rig.Out("OFFICE365_SKYPE_SHOW_LOCAL_ACCOUNT_SETTING") == "1");

@@ -1,4 +1,5 @@
 // Job 25, bookmarks: the device's list on the panel rows, paging, add, delete and opening one.
+using CynapDevice;
 using Xunit;
 
 [Collection("rig")]
@@ -38,8 +39,7 @@ public class BookmarkTests(Rig rig)
         Assert.DoesNotContain(rig.Device.Received.Skip(mark), f => f[0] == 0x1B);
 
         // A list that arrives in two pieces is shown once it is whole.
-        byte[] list = [.. System.Text.Encoding.UTF8.GetBytes(List("A", "Café", "Z"))];
-        rig.SendSplit([0x0A, 0x01, 0xCC, 0x66, 0, 0, (byte)(list.Length >> 8), (byte)list.Length, .. list],
+        rig.SendSplit(Device.Extended(0xCC, 0x66, System.Text.Encoding.UTF8.GetBytes(List("A", "Café", "Z"))),
             () => Rows("Z", "Café", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
     }
 

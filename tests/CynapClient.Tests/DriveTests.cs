@@ -1,5 +1,6 @@
 // Jobs 19–21: the drive list, browsing local and network drives, cloud drives.
 using System.Text;
+using CynapDevice;
 using Xunit;
 
 [Collection("rig")]
@@ -21,7 +22,7 @@ public class DriveTests(Rig rig) : IDisposable
         Assert.Equal("Dropbox", rig.Out("DRIVE_DROPBOX_NAME"));
         // A mounts reply that arrives in two pieces is read once it is whole.
         byte[] mounts = """[{"id":"Internal","name":"Split","type":"local","status":"mounted","permissions":"rw"}]"""u8.ToArray();
-        rig.SendSplit([0x0C, 0xCB, 0x3D, 0x00, (byte)mounts.Length, .. mounts], () => rig.Out("DRIVE_INTERNAL_NAME") == "Split");
+        rig.SendSplit(Device.Long(0xCB, 0x3D, mounts), () => rig.Out("DRIVE_INTERNAL_NAME") == "Split");
         Rig.Until(() => rig.Out("DRIVE_INTERNAL_NAME") == "Internal");
         // A read-only FTP drive appears, but is no upload target; the writable USB drive is one.
         rig.Device.Permissions["FTP"] = "ro";
@@ -72,9 +73,9 @@ public class DriveTests(Rig rig) : IDisposable
         var folder = rig.Folder("Internal", "a.txt");
         rig.Open("DRIVE_INTERNAL_SELECT", "Internal", () => rig.Rows(1) == "a.txt", folder);
         byte[] json = """[{"name":"b.txt","type":"file","preload":100}]"""u8.ToArray();
-        rig.SendSplit([0x0C, 0xCB, 0x3E, 0x00, (byte)json.Length, .. json], () => rig.Rows(1) == "b.txt");
+        rig.SendSplit(Device.Long(0xCB, 0x3E, json), () => rig.Rows(1) == "b.txt");
         json = """[{"name":"c.txt","type":"file","preload":100}]"""u8.ToArray();
-        rig.SendSplit([0x0A, 0x01, 0xCB, 0x3E, 0, 0, 0, (byte)json.Length, .. json], () => rig.Rows(1) == "c.txt");
+        rig.SendSplit(Device.Extended(0xCB, 0x3E, json), () => rig.Rows(1) == "c.txt");
     }
 
     [Fact]

@@ -1,4 +1,5 @@
 // Jobs 2, 3 and 7: status feedback from the poll, the raw command input, the firmware notice.
+using CynapDevice;
 using Xunit;
 
 [Collection("rig")]
@@ -56,7 +57,7 @@ public class StatusTests(Rig rig)
     public void AScreensaverSettingsReplyInTwoPiecesIsReadWhole()
     {
         Rig.Until(() => rig.Out("PRESENTATION_SCREENSAVER_SHOW") != "1");
-        rig.SendSplit([0x0A, 0x01, 0xCC, 0x72, 0, 0, 0, 3, 0, 0, 1], () => rig.Out("PRESENTATION_SCREENSAVER_SHOW") == "1");
+        rig.SendSplit(Device.Extended(0xCC, 0x72, [0, 0, 1]), () => rig.Out("PRESENTATION_SCREENSAVER_SHOW") == "1");
         Rig.Until(() => rig.Out("PRESENTATION_SCREENSAVER_SHOW") == "0");
     }
 
