@@ -619,6 +619,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         __context__.SourceCodeLine = 6617;
                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) >= 5 )) ) 
                             { 
+                            __context__.SourceCodeLine = 6618;
+                            // The length is read only once header bytes 5 to 8 have all arrived: until then the reply waits in the buffer.
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) < 8 )) ) 
+                                {
+                                break ; 
+                                }
+                            
                             __context__.SourceCodeLine = 6619;
                             // NEW - this string has the length of the string in bytes in it, so here we work out how long the string is and move that.
                             BYTE7 = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
@@ -664,6 +671,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         __context__.SourceCodeLine = 6648;
                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) >= 5 )) ) 
                             { 
+                            __context__.SourceCodeLine = 6649;
+                            // The length is read only once header bytes 5 to 8 have all arrived: until then the reply waits in the buffer.
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) < 8 )) ) 
+                                {
+                                break ; 
+                                }
+                            
                             __context__.SourceCodeLine = 6650;
                             // This uses the same frame layout as the paths reply: the big-endian
                             // count in bytes 5 to 8, plus 8.
@@ -726,6 +740,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         __context__.SourceCodeLine = 6686;
                         if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) >= 5 )) ) 
                             { 
+                            __context__.SourceCodeLine = 6687;
+                            // The length is read only once header bytes 5 to 8 have all arrived: until then the reply waits in the buffer.
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) < 8 )) ) 
+                                {
+                                break ; 
+                                }
+                            
                             __context__.SourceCodeLine = 6689;
                             // This uses the same frame layout, with the payload holding the three
                             // setting bytes.
