@@ -1,4 +1,4 @@
-// Handlers 125-150, waits 48-51, DISPLAYPATHLIST/DISPLAYDOWNLOADLIST, PROCESSWINDOWS, PROCESSSOURCELISTPACKET.
+// DISPLAYPATHLIST, DISPLAYDOWNLOADLIST, PROCESSWINDOWS, PROCESSSOURCELISTPACKET, the active-window and mirroring handlers and the local drive selects with their waits.
 using System;
 using System.Collections.Generic;
 using Crestron.SimplSharp;

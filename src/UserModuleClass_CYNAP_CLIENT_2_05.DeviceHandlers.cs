@@ -1,4 +1,4 @@
-// Input handlers 7-67 (POWER_OFF ... MIC_MUTE_ON) and wait callbacks 11-45 of the CYNAP client module.
+// Input handlers from POWER_OFF to MIC_MUTE_ON (power, presentation, user settings, sources, streaming, recording, volume) and their waits.
 using System;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
