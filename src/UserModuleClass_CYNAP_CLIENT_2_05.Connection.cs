@@ -10,7 +10,6 @@ using Crestron.SimplSharpPro.DeviceSupport;
 
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using SplusLibrary;
 
 using System.Net.Sockets;
 using SSLInterface;

@@ -8,7 +8,6 @@ using Crestron.SimplSharpPro.Diagnostics;		    	//                 For System Mo
 using Crestron.SimplSharpPro.DeviceSupport;         	//                 For Generic Device Support
 
 using Crestron.Logos.SplusObjects; 
-using SplusLibrary; 
 using Crestron.Logos.SplusLibrary;
 
 using System.Net.Sockets; 

@@ -42,4 +42,3 @@ namespace Crestron.SimplSharpPro.DeviceSupport { internal class DeviceSupportPla
 namespace Crestron.SimplSharpPro.Diagnostics { internal class DiagnosticsPlaceholder { } }
 namespace Crestron.SimplSharpPro.UI { internal class UiPlaceholder { } }
 namespace NetLinxIncludes { internal class NetLinxIncludesPlaceholder { } }
-namespace SplusLibrary { internal class SplusLibraryPlaceholder { } }
