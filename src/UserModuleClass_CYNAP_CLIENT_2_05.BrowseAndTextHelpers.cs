@@ -16,12 +16,12 @@ namespace UserModule_CYNAP_CLIENT_2_05
         {
             try
             {
-                Wait __localWaitingObject = (Wait)stateInfo;
-                SplusExecutionContext __context__ = SplusThreadStartCode(__localWaitingObject);
+                Wait __LocalWait__ = (Wait)stateInfo;
+                SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
                 // The wait is taken off the pending list before DISCONNECTVIZ runs. Each heartbeat
                 // timeout then fires at most once, and a new wait can be started cleanly after the
                 // disconnect.
-                __localWaitingObject.RemoveFromList();
+                __LocalWait__.RemoveFromList();
                 
                 __context__.SourceCodeLine = 1812;
                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( GNSENDINGVIZ == 1 ))  ) ) 

@@ -877,9 +877,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
                 
-            catch(Exception ProgramControlErrorCatchExceptionObject)
+            catch(Exception e)
             {
-                ObjectCatchHandler(ProgramControlErrorCatchExceptionObject);
+                ObjectCatchHandler(e);
             }
             finally
             {

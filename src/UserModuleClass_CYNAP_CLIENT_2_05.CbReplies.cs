@@ -18,8 +18,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         private void PROCESSCBCOMMAND( SplusExecutionContext __context__ )
         {
-            ushort GNLENGHT = 0;
-            ushort GNDATALENGHT = 0;
+            ushort GNLENGTH = 0;
+            ushort GNPINSTATE = 0;
             ushort GNCMDID = 0;
             ushort GNDOWNLOADCOUNT = 0;
             ushort GNUPLOADCOUNT = 0;
@@ -134,15 +134,15 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 5220;
                             // Byte 4 counts byte 5 plus the PIN characters. Only a length of
                             // exactly 5 is treated as a PIN to show.
-                            GNLENGHT = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
+                            GNLENGTH = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
                             __context__.SourceCodeLine = 5221;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT == 5))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGTH == 5))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5223;
-                                // The PIN starts after byte 5 and is GNLENGHT - 1 characters long.
+                                // The PIN starts after byte 5 and is GNLENGTH - 1 characters long.
                                 // With the required length of 5, that is the 4 characters at
                                 // positions 6 to 9.
-                                TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNLENGHT - 1) ) )  ) ; 
+                                TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNLENGTH - 1) ) )  ) ; 
                                 __context__.SourceCodeLine = 5224;
                                 SHOW_PIN_CODE  .Value = (ushort) ( 1 ) ; 
                                 __context__.SourceCodeLine = 5225;
@@ -184,16 +184,16 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 5252;
-                            GNLENGHT = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
+                            GNLENGTH = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
                             __context__.SourceCodeLine = 5253;
                             // Byte 5 must be 1 or 2 for the PIN to be shown. Byte 4 still sets the
-                            // PIN size: GNLENGHT - 1 characters from position 6.
-                            GNDATALENGHT = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ;
+                            // PIN size: GNLENGTH - 1 characters from position 6.
+                            GNPINSTATE = (ushort) ( Byte( GSBUFFER , (int)( 5 ) ) ) ;
                             __context__.SourceCodeLine = 5255;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( Functions.BoolToInt (GNDATALENGHT == 1)) || Functions.TestForTrue ( Functions.BoolToInt (GNDATALENGHT == 2)))  )) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue  ( Functions.BoolToInt (GNPINSTATE == 1)) || Functions.TestForTrue ( Functions.BoolToInt (GNPINSTATE == 2)))  )) ) 
                                 { 
                                 __context__.SourceCodeLine = 5257;
-                                TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNLENGHT - 1) ) )  ) ; 
+                                TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( (GNLENGTH - 1) ) )  ) ; 
                                 __context__.SourceCodeLine = 5258;
                                 SHOW_PIN_AIRPLAY  .Value = (ushort) ( 1 ) ; 
                                 __context__.SourceCodeLine = 5259;
@@ -236,11 +236,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             // Here the two-byte length counts only the payload; the header is
                             // added when removing. For example, 0x00 0xC8 is 200 bytes at
                             // positions 6 to 205, and 205 bytes are removed.
-                            GNLENGHT = (ushort) ( (Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) ) ;
+                            GNLENGTH = (ushort) ( (Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) ) ;
                             __context__.SourceCodeLine = 5288;
-                            TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( GNLENGHT ) )  ) ; 
+                            TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 6 ) ,  (int) ( GNLENGTH ) )  ) ; 
                             __context__.SourceCodeLine = 5289;
-                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (GNLENGHT + 5) ,  GSBUFFER )  ) ; 
+                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (GNLENGTH + 5) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5290;
                             // PROCESSWINDOWS gets only the payload; the header is not included.
                             PROCESSWINDOWS (  __context__ , TEMPSTR ) ; 
@@ -299,14 +299,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 5333;
                             // Total size is the two-byte payload length plus 5 header bytes. This
                             // whole span is taken into TEMPSTR, and then the header is cut off it.
-                            GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                            GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGTH > Functions.Length( GSBUFFER )))  ) ) 
                                 {
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
                                 break ; 
                                 }
                             __context__.SourceCodeLine = 5334;
-                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5335;
                             TEMPSTR1 .UpdateValue ( Functions.Remove ( 5 ,  TEMPSTR )  ) ; 
                             __context__.SourceCodeLine = 5336;
@@ -334,8 +334,8 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 5354;
-                            GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                            GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGTH > Functions.Length( GSBUFFER )))  ) ) 
                                 {
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
                                 break ; 
@@ -343,7 +343,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 5355;
                             // Same framing as the mounts reply: the header is stripped from
                             // TEMPSTR, and only the payload reaches PathsJSON.
-                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5356;
                             TEMPSTR1 .UpdateValue ( Functions.Remove ( 5 ,  TEMPSTR )  ) ; 
                             __context__.SourceCodeLine = 5357;
@@ -370,14 +370,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             // first, plus the five header bytes. For example, 0x01 0x2C gives 300,
                             // so the frame is 305 bytes. The cast to ushort wraps declared lengths
                             // above 65530; 65535 + 5 becomes 4.
-                            GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
                             __context__.SourceCodeLine = 5375;
                             // The whole list must be buffered before it is parsed. While it is
                             // incomplete, GNCYCLE counts the passes that found it short. From 0 it
-                            // climbs to 5 over five passes. On the sixth short pass, GNLENGHT
+                            // climbs to 5 over five passes. On the sixth short pass, GNLENGTH
                             // bytes are removed and the count goes back to 0. GNCYCLE is the same
                             // counter the uploads-list case uses.
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGTH > Functions.Length( GSBUFFER )))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5377;
                                 __context__.SourceCodeLine = 5381;
@@ -390,7 +390,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 5382;
-                                    TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                                    TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                                     __context__.SourceCodeLine = 5382;
                                     GNCYCLE = (ushort) ( 0 ) ; 
                                     } 
@@ -402,7 +402,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 __context__.SourceCodeLine = 5384;
                                 // Takes the whole frame off the buffer, then strips the five
                                 // header bytes so only the JSON payload goes to DownloadsJSON.
-                                TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                                TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5385;
                                 TEMPSTR1 .UpdateValue ( Functions.Remove ( 5 ,  TEMPSTR )  ) ; 
                                 __context__.SourceCodeLine = 5386;
@@ -470,11 +470,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             // Same framing as the downloads list: two-byte length, high byte
                             // first, plus 5 header bytes. A length of 0x00 0x40 means 64 + 5 = 69
                             // bytes.
-                            GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
                             __context__.SourceCodeLine = 5419;
                             // Waits up to five short passes for the complete frame, as the
                             // downloads list does, using the same shared GNCYCLE counter.
-                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGHT > Functions.Length( GSBUFFER )))  ) ) 
+                            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (GNLENGTH > Functions.Length( GSBUFFER )))  ) ) 
                                 { 
                                 __context__.SourceCodeLine = 5421;
                                 __context__.SourceCodeLine = 5425;
@@ -487,7 +487,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 else 
                                     { 
                                     __context__.SourceCodeLine = 5426;
-                                    TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                                    TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                                     __context__.SourceCodeLine = 5426;
                                     GNCYCLE = (ushort) ( 0 ) ; 
                                     } 
@@ -499,7 +499,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 __context__.SourceCodeLine = 5429;
                                 // The full frame is removed and its header stripped, so
                                 // UploadsJSON receives only the payload.
-                                TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                                TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                                 __context__.SourceCodeLine = 5430;
                                 TEMPSTR1 .UpdateValue ( Functions.Remove ( 5 ,  TEMPSTR )  ) ; 
                                 __context__.SourceCodeLine = 5431;
@@ -742,9 +742,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             // the JSON replies above, the header is not stripped.
                             // PROCESSUSERDATAJSONSETTINGS receives the 5 header bytes in front of
                             // the payload.
-                            GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                            GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
                             __context__.SourceCodeLine = 5578;
-                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                            TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5579;
                             PROCESSUSERDATAJSONSETTINGS (  __context__ , TEMPSTR ) ; 
                             } 
@@ -794,9 +794,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         // The length is read without first checking the buffer length. The full
                         // frame is removed, and the header is left on for PROCESSSOURCELISTDATA.
                         // For example, 0x00 0x20 means 32 + 5 = 37 bytes.
-                        GNLENGHT = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
+                        GNLENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 5 ) ) + (Byte( GSBUFFER , (int)( 4 ) ) << 8)) + 5) ) ;
                         __context__.SourceCodeLine = 5620;
-                        TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                        TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                         __context__.SourceCodeLine = 5621;
                         PROCESSSOURCELISTDATA (  __context__ , TEMPSTR ) ; 
                         __context__.SourceCodeLine = 5622;
@@ -807,9 +807,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         __context__.SourceCodeLine = 5629;
                         // A one-byte length plus a 4-byte header. For example, a byte 4 of 10
                         // removes 14 bytes, and PROCESSHDMIDATA receives all 14, header included.
-                        GNLENGHT = (ushort) ( (Byte( GSBUFFER , (int)( 4 ) ) + 4) ) ;
+                        GNLENGTH = (ushort) ( (Byte( GSBUFFER , (int)( 4 ) ) + 4) ) ;
                         __context__.SourceCodeLine = 5630;
-                        TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                        TEMPSTR .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                         __context__.SourceCodeLine = 5631;
                         PROCESSHDMIDATA (  __context__ , TEMPSTR ) ; 
                         __context__.SourceCodeLine = 5632;
@@ -1125,9 +1125,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 5911;
                             // The size comes from byte 4 plus the 4 header bytes, not a fixed
                             // count. A byte 4 of 1 removes 5 bytes.
-                            GNLENGHT = (ushort) ( (Byte( GSBUFFER , (int)( 4 ) ) + 4) ) ;
+                            GNLENGTH = (ushort) ( (Byte( GSBUFFER , (int)( 4 ) ) + 4) ) ;
                             __context__.SourceCodeLine = 5912;
-                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGHT ) ,  GSBUFFER )  ) ; 
+                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (int)( GNLENGTH ) ,  GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 5914;
                             QR_CODE_ON_FB  .Value = (ushort) ( GNQRCODESTATUS ) ; 
                             __context__.SourceCodeLine = 5915;
@@ -1438,15 +1438,15 @@ namespace UserModule_CYNAP_CLIENT_2_05
                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( GSBUFFER ) >= 5 ))  ) ) 
                             { 
                             __context__.SourceCodeLine = 6146;
-                            GNLENGHT = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
+                            GNLENGTH = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ;
                             __context__.SourceCodeLine = 6147;
                             // The name starts at byte 5 and is byte 4 characters long. A length of
                             // 8 covers positions 5 to 12, and 8 + 4 = 12 bytes are removed.
-                            TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 5 ) ,  (int) ( GNLENGHT ) )  ) ; 
+                            TEMPSTR .UpdateValue ( Functions.Mid ( GSBUFFER ,  (int) ( 5 ) ,  (int) ( GNLENGTH ) )  ) ; 
                             __context__.SourceCodeLine = 6148;
                             BOX_NAME  .UpdateValue ( TEMPSTR  ) ; 
                             __context__.SourceCodeLine = 6149;
-                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (GNLENGHT + 4) ,  GSBUFFER )  ) ; 
+                            TEMPSTR1 .UpdateValue ( Functions.Remove ( (GNLENGTH + 4) ,  GSBUFFER )  ) ; 
                             } 
                         
                         else 

@@ -10,9 +10,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         private void PROCESSCCCOMMAND(Crestron.Logos.SplusObjects.SplusExecutionContext __context__)
         {
-            ushort BYTE7 = 0;
+            ushort NFRAMELENGTH = 0;
             
-            ushort LASTBYTE = 0;
+            ushort NCOMMANDID = 0;
             
             Crestron.Logos.SplusObjects.CrestronString BUFFER;
             BUFFER  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 65534, this );
@@ -34,12 +34,12 @@ namespace UserModule_CYNAP_CLIENT_2_05
             while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) > 0 && (Byte( GSBUFFER , (int)( 1 ) ) & 128) == 0 && Byte( GSBUFFER , (int)( 2 ) ) == 204 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6225;
-                // Byte 3 can only be read once at least 3 bytes are present. Otherwise LASTBYTE
+                // Byte 3 can only be read once at least 3 bytes are present. Otherwise NCOMMANDID
                 // keeps its value from the previous pass, or 0 on the first pass.
                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) >= 3 )) ) 
                     { 
                     __context__.SourceCodeLine = 6225;
-                    LASTBYTE = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
+                    NCOMMANDID = (ushort) ( Byte( GSBUFFER , (int)( 3 ) ) ) ; 
                     } 
                 
                 else 
@@ -54,7 +54,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
                 __context__.SourceCodeLine = 6233;
                 // Switch on the command byte.
-                switch ( LASTBYTE ) 
+                switch ( NCOMMANDID ) 
                     { 
                     case ( 37 ) : 
                         { 
@@ -446,11 +446,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 6490;
                             // The reply length is the count in byte 5 plus the 5 header bytes. For
                             // example, a count of 10 removes 15 bytes.
-                            BYTE7 = (ushort) ( (Byte( GSBUFFER , (int)( 5 ) ) + 5) ) ; 
+                            NFRAMELENGTH = (ushort) ( (Byte( GSBUFFER , (int)( 5 ) ) + 5) ) ; 
                             __context__.SourceCodeLine = 6491;
                             // Check the length of the buffer to make sure we have a byte to look at
                             __context__.SourceCodeLine = 6495;
-                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( NFRAMELENGTH > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6497;
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
@@ -460,7 +460,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 6501;
                             // Removes the header and the account data together. BUFFER is passed
                             // whole, header included, to PROCESSSKYPEACCOUNTS.
-                            BUFFER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( BYTE7 ), GSBUFFER )  ) ; 
+                            BUFFER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( NFRAMELENGTH ), GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 6502;
                             PROCESSSKYPEACCOUNTS (  __context__ , BUFFER) ; 
                             } 
@@ -569,9 +569,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         private void PROCESSEXTENDEDCOMMAND(Crestron.Logos.SplusObjects.SplusExecutionContext __context__)
         {
-            ushort BYTE7 = 0;
+            ushort NFRAMELENGTH = 0;
             
-            ushort LASTBYTE = 0;
+            ushort NCOMMANDID = 0;
             
             Crestron.Logos.SplusObjects.CrestronString BUFFER;
             BUFFER  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 65534, this );
@@ -590,11 +590,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
             while ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) > 0 && Byte( GSBUFFER , (int)( 1 ) ) == 10 && Byte( GSBUFFER , (int)( 2 ) ) == 1 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 6601;
-                // Byte 4 is only read once it exists. Otherwise LASTBYTE keeps its previous value.
+                // Byte 4 is only read once it exists. Otherwise NCOMMANDID keeps its previous value.
                 if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) >= 4 )) ) 
                     { 
                     __context__.SourceCodeLine = 6601;
-                    LASTBYTE = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ; 
+                    NCOMMANDID = (ushort) ( Byte( GSBUFFER , (int)( 4 ) ) ) ; 
                     } 
                 
                 else 
@@ -609,7 +609,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // Check the length of the buffer to make sure we have a byte to look at
                 
                 __context__.SourceCodeLine = 6609;
-                switch ( LASTBYTE ) 
+                switch ( NCOMMANDID ) 
                     { 
                     case ( 62 ) : 
                         {
@@ -628,11 +628,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             
                             __context__.SourceCodeLine = 6619;
                             // NEW - this string has the length of the string in bytes in it, so here we work out how long the string is and move that.
-                            BYTE7 = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
+                            NFRAMELENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
                             __context__.SourceCodeLine = 6620;
                             // Check the length of the buffer to make sure we have a byte to look at
                             __context__.SourceCodeLine = 6624;
-                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( NFRAMELENGTH > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6626;
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
@@ -641,7 +641,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             
                             __context__.SourceCodeLine = 6630;
                             // Ok we now know how long the string is, so copy the string into buffer and remove the byte count at the start.
-                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( BYTE7 ), GSBUFFER )  ) ; 
+                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( NFRAMELENGTH ), GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 6631;
                             // After this, HOLDER holds only the payload. The 8 header bytes move
                             // into BUFFER, which is not read afterwards.
@@ -681,11 +681,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 6650;
                             // This uses the same frame layout as the paths reply: the big-endian
                             // count in bytes 5 to 8, plus 8.
-                            BYTE7 = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
+                            NFRAMELENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
                             __context__.SourceCodeLine = 6651;
                             // Check the length of the buffer to make sure we have a byte to look at
                             __context__.SourceCodeLine = 6655;
-                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( NFRAMELENGTH > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6657;
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
@@ -694,7 +694,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             
                             __context__.SourceCodeLine = 6661;
                             // Ok we now know how long the string is, so copy the string into buffer and remove the byte count at the start.
-                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( BYTE7 ), GSBUFFER )  ) ; 
+                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( NFRAMELENGTH ), GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 6662;
                             BUFFER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( 8, HOLDER )  ) ; 
                             __context__.SourceCodeLine = 6663;
@@ -750,11 +750,11 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             __context__.SourceCodeLine = 6689;
                             // This uses the same frame layout, with the payload holding the three
                             // setting bytes.
-                            BYTE7 = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
+                            NFRAMELENGTH = (ushort) ( ((Byte( GSBUFFER , (int)( 8 ) ) + (Byte( GSBUFFER , (int)( 7 ) ) << 8) + (Byte( GSBUFFER , (int)( 6 ) ) << 16) + (Byte( GSBUFFER , (int)( 5 ) ) << 24)) + 8) ) ; 
                             __context__.SourceCodeLine = 6690;
                             // Check the length of the buffer to make sure we have a byte to look at
                             __context__.SourceCodeLine = 6694;
-                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( BYTE7 > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
+                            if ( Crestron.Logos.SplusLibrary.Functions.TestForTrue  ( Crestron.Logos.SplusLibrary.Functions.BoolToInt ( NFRAMELENGTH > Crestron.Logos.SplusLibrary.Functions.Length( GSBUFFER ) )) ) 
                                 {
                                 __context__.SourceCodeLine = 6696;
                                 // The rest of the reply has not arrived yet: it stays in the buffer and is read again.
@@ -763,7 +763,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                             
                             __context__.SourceCodeLine = 6700;
                             // Ok we now know how long the string is, so copy the string into buffer and remove the byte count at the start.
-                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( BYTE7 ), GSBUFFER )  ) ; 
+                            HOLDER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( (int)( NFRAMELENGTH ), GSBUFFER )  ) ; 
                             __context__.SourceCodeLine = 6701;
                             BUFFER  .UpdateValue ( Crestron.Logos.SplusLibrary.Functions.Remove ( 8, HOLDER )  ) ; 
                             __context__.SourceCodeLine = 6703;

@@ -318,9 +318,9 @@ public void __SPLS_TMPVAR__WAITLABEL_52___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspecificwaitobject = (Wait)stateInfo;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspecificwaitobject);
-        __splspecificwaitobject.RemoveFromList();
+        Wait __LocalWait__ = (Wait)stateInfo;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         __context__.SourceCodeLine = 10619;
         SENDDATA ( __context__ , "") ; 
         
@@ -336,9 +336,9 @@ public void __SPLS_TMPVAR__WAITLABEL_53___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspecificwaitobject = (Wait)stateInfo;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspecificwaitobject);
-        __splspecificwaitobject.RemoveFromList();
+        Wait __LocalWait__ = (Wait)stateInfo;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         __context__.SourceCodeLine = 10620;
         SENDDATA ( __context__ , (char)8 + "ËL" + ((char)0)) ; 
         
@@ -498,9 +498,9 @@ public void __SPLS_TMPVAR__WAITLABEL_54___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspecificwaitobject = (Wait)stateInfo;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspecificwaitobject);
-        __splspecificwaitobject.RemoveFromList();
+        Wait __LocalWait__ = (Wait)stateInfo;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         __context__.SourceCodeLine = 10736;
         SENDDATA ( __context__ , "") ; 
         
@@ -516,9 +516,9 @@ public void __SPLS_TMPVAR__WAITLABEL_55___CallbackFn( object stateInfo )
     
     try
     {
-        Wait __splspecificwaitobject = (Wait)stateInfo;
-        SplusExecutionContext __context__ = SplusThreadStartCode(__splspecificwaitobject);
-        __splspecificwaitobject.RemoveFromList();
+        Wait __LocalWait__ = (Wait)stateInfo;
+        SplusExecutionContext __context__ = SplusThreadStartCode(__LocalWait__);
+        __LocalWait__.RemoveFromList();
         __context__.SourceCodeLine = 10737;
         SENDDATA ( __context__ , (char)8 + "ËL" + ((char)0)) ; 
         

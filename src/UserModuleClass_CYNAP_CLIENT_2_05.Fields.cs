@@ -45,7 +45,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
         Crestron.Logos.SplusObjects.CrestronString GSDRIVEID;
         Crestron.Logos.SplusObjects.CrestronString GSDRIVENAME;
         Crestron.Logos.SplusObjects.CrestronString GSDRIVESELECTED;
-        Crestron.Logos.SplusObjects.CrestronString GNGETFILESSTRING;
+        Crestron.Logos.SplusObjects.CrestronString GSGETFILESSTRING;
         Crestron.Logos.SplusObjects.CrestronString GSINTERNALDRIVENAME;
         Crestron.Logos.SplusObjects.CrestronString GSSYSTEMDRIVENAME;
         Crestron.Logos.SplusObjects.CrestronString GSDROPBOXDRIVENAME;

@@ -14,10 +14,10 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         object DOWNLOAD_FILE_BUTTON_OnPush_165(Object __EventInfo__)
         {
-            SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 ushort LNMSGLENGTH = 0;
                 CrestronString LSCOMMAND;
                 LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -55,7 +55,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( eventArgs ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -102,7 +102,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             GNGETFILES = (ushort) (1) ;
             
             __context__.SourceCodeLine = 11162;
-            GETFILES (  __context__ , GNGETFILESSTRING) ; 
+            GETFILES (  __context__ , GSGETFILESSTRING) ; 
             
         
         }
@@ -116,10 +116,10 @@ namespace UserModule_CYNAP_CLIENT_2_05
     /// </summary>
     object OPEN_FILE_BUTTON_OnPush_166(Object __EventInfo__)
     {
-        SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             ushort LNMSGLENGTH = 0;
             CrestronString LSCOMMAND;
             LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -168,7 +168,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( eventArgs ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -178,10 +178,10 @@ namespace UserModule_CYNAP_CLIENT_2_05
 /// </summary>
 object UPLOAD_DELETE_BUTTON_OnPush_167(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -209,7 +209,7 @@ object UPLOAD_DELETE_BUTTON_OnPush_167(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -242,10 +242,10 @@ public void __SPLS_TMPVAR__WAITLABEL_60___CallbackFn( object stateInfo )
 /// </summary>
 object BROWSELINE_ABORT_OnPush_168(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         ushort LNINDEX = 0;
         ushort LNUPLOADINDEX = 0;
@@ -256,7 +256,7 @@ object BROWSELINE_ABORT_OnPush_168(Object __EventInfo__)
         __context__.SourceCodeLine = 11256;
         // The index is the position in the input array that fired. It is used directly into
         // DOWNLOADS or UPLOADS.
-        LNINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( eventArgs ) ) ; 
+        LNINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         
         
         __context__.SourceCodeLine = 11258;
@@ -327,7 +327,7 @@ object BROWSELINE_ABORT_OnPush_168(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -385,10 +385,10 @@ public void __SPLS_TMPVAR__WAITLABEL_62___CallbackFn( object stateInfo )
 /// </summary>
 object UPLOAD_TO_FTP_OnPush_169(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -417,7 +417,7 @@ object UPLOAD_TO_FTP_OnPush_169(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -450,10 +450,10 @@ public void __SPLS_TMPVAR__WAITLABEL_63___CallbackFn( object stateInfo )
 /// </summary>
 object UPLOAD_TO_USB_OnPush_170(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -479,7 +479,7 @@ object UPLOAD_TO_USB_OnPush_170(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -512,10 +512,10 @@ public void __SPLS_TMPVAR__WAITLABEL_64___CallbackFn( object stateInfo )
 /// </summary>
 object UPLOAD_TO_DROPBOX_OnPush_171(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -543,7 +543,7 @@ object UPLOAD_TO_DROPBOX_OnPush_171(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -572,10 +572,10 @@ public void __SPLS_TMPVAR__WAITLABEL_65___CallbackFn( object stateInfo )
     
 object UPLOAD_TO_GOOGLEDRIVE_OnPush_172(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -602,7 +602,7 @@ object UPLOAD_TO_GOOGLEDRIVE_OnPush_172(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -631,10 +631,10 @@ public void __SPLS_TMPVAR__WAITLABEL_66___CallbackFn( object stateInfo )
     
 object UPLOAD_TO_BOX_OnPush_173(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -661,7 +661,7 @@ object UPLOAD_TO_BOX_OnPush_173(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }
@@ -690,10 +690,10 @@ public void __SPLS_TMPVAR__WAITLABEL_67___CallbackFn( object stateInfo )
     
 object UPLOAD_TO_JIANGUOYUN_OnPush_174(Object __EventInfo__)
 {
-    SignalEventArgs eventArgs = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(eventArgs);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         ushort LNMSGLENGTH = 0;
         CrestronString LSCOMMAND;
         LSCOMMAND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
@@ -720,7 +720,7 @@ object UPLOAD_TO_JIANGUOYUN_OnPush_174(Object __EventInfo__)
         
     }
     catch (Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( eventArgs ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
 }

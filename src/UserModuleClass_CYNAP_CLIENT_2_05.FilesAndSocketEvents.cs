@@ -69,7 +69,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 7307;
                     SENDDATA (  __context__, TEMPSTRING) ; 
                     __context__.SourceCodeLine = 7308;
-                    GNGETFILESSTRING . UpdateValue ( TEMPSTRING  ) ; 
+                    GSGETFILESSTRING . UpdateValue ( TEMPSTRING  ) ; 
                     __context__.SourceCodeLine = 7309;
                     LIST_LEVEL_OUT  .Value = (ushort) ( 1 ) ; 
                     __context__.SourceCodeLine = 7310;
@@ -562,7 +562,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
         
     object LIST_LEVEL_IN_OnChange_0 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -658,7 +658,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
@@ -705,7 +705,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
         
     object BOOKMARK_SCROLL_LEVEL_IN_OnChange_1 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -768,14 +768,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     object SENDCOMMAND_OnChange_2 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -786,14 +786,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     object HIDE_FIRMWARE_UPDATE_OnPush_3 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -802,14 +802,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     object USER_SETTINGS_POLL_TYPE_OnPush_4 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -818,14 +818,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     object USER_SETTINGS_POLL_TYPE_OnRelease_5 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -834,14 +834,14 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }
         
     object POWER_ON_OnPush_6 ( Object __EventInfo__ )
         { 
-        Crestron.Logos.SplusObjects.SignalEventArgs args = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
+        Crestron.Logos.SplusObjects.SignalEventArgs __SignalEventArg__ = (Crestron.Logos.SplusObjects.SignalEventArgs)__EventInfo__;
         try
             {
             Crestron.Logos.SplusObjects.SplusExecutionContext __context__ = SplusThreadStartCode(__EventInfo__);
@@ -854,7 +854,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler(args); }
+            finally { ObjectFinallyHandler(__SignalEventArg__); }
             return this;
             
         }

@@ -11,15 +11,15 @@ namespace UserModule_CYNAP_CLIENT_2_05
         object DRIVE_ONEDRIVE_SELECT_OnPush_159 ( Object __EventInfo__ )
         
             {
-            var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 
                 ushort LTEMP = 0;
                 
-                CrestronString myString;
-                myString  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
+                CrestronString HEADER;
+                HEADER  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
                 
                 
                 
@@ -33,7 +33,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 10776;
                     LTEMP = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
                     __context__.SourceCodeLine = 10778;
-                    MakeString ( myString , "{0}{1}{2}{3}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED  ) ; 
+                    MakeString ( HEADER , "{0}{1}{2}{3}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED  ) ; 
                     __context__.SourceCodeLine = 10779;
                     GNCLOUDDRIVEINUSE = (ushort) ( 10 ) ; 
                     __context__.SourceCodeLine = 10780;
@@ -41,7 +41,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 10781;
                     GNDRIVELEVEL = (ushort) ( 2 ) ; 
                     __context__.SourceCodeLine = 10782;
-                    SENDDATA (  __context__  , myString ) ; 
+                    SENDDATA (  __context__  , HEADER ) ; 
                     __context__.SourceCodeLine = 10783;
                     BROWSESUBPAGES (  __context__ , (ushort)( 3 )) ; 
                     __context__.SourceCodeLine = 10784;
@@ -87,7 +87,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
             }
             catch(Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -95,15 +95,15 @@ namespace UserModule_CYNAP_CLIENT_2_05
     object DRIVE_WEBDAV_SELECT_OnPush_160 ( Object __EventInfo__ )
     
         { 
-        var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             ushort LTEMP = 0;
             
-            CrestronString myString;
-            myString  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
+            CrestronString HEADER;
+            HEADER  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             
@@ -117,7 +117,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __context__.SourceCodeLine = 10840;
                 LTEMP = (ushort) ( Functions.Length( GSDRIVESELECTED ) ) ; 
                 __context__.SourceCodeLine = 10842;
-                MakeString ( myString , "{0}{1}{2}{3}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED  ) ; 
+                MakeString ( HEADER , "{0}{1}{2}{3}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED  ) ; 
                 __context__.SourceCodeLine = 10843;
                 GNCLOUDDRIVEINUSE = (ushort) ( 11 ) ; 
                 __context__.SourceCodeLine = 10844;
@@ -125,7 +125,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __context__.SourceCodeLine = 10845;
                 GNDRIVELEVEL = (ushort) ( 2 ) ; 
                 __context__.SourceCodeLine = 10846;
-                SENDDATA (  __context__  , myString ) ; 
+                SENDDATA (  __context__  , HEADER ) ; 
                 __context__.SourceCodeLine = 10847;
                 BROWSESUBPAGES (  __context__ , (ushort)( 3 )) ; 
                 __context__.SourceCodeLine = 10848;
@@ -169,7 +169,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
         } 
@@ -177,10 +177,10 @@ namespace UserModule_CYNAP_CLIENT_2_05
     object WEBDAV_CANCEL_OnPush_161 ( Object __EventInfo__ )
     
         { 
-        var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             
@@ -194,7 +194,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
         } 
@@ -202,30 +202,30 @@ namespace UserModule_CYNAP_CLIENT_2_05
     object WEBDAV_LOGIN_OnPush_162 ( Object __EventInfo__ )
     
         { 
-        var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             ushort LTEMP = 0;
             ushort LLENGTHUSER = 0;
-            ushort LLENGTHPASSWOD = 0;
+            ushort LLENGTHPASSWORD = 0;
             
-            CrestronString myString;
-            myString  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
+            CrestronString HEADER;
+            HEADER  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             
             
             __context__.SourceCodeLine = 10908;
             LLENGTHUSER = (ushort) ( Functions.Length( WEBDAVUSER ) ) ; 
             __context__.SourceCodeLine = 10909;
-            LLENGTHPASSWOD = (ushort) ( Functions.Length( WEBDAVPASSWORD ) ) ; 
+            LLENGTHPASSWORD = (ushort) ( Functions.Length( WEBDAVPASSWORD ) ) ; 
             __context__.SourceCodeLine = 10910;
-            LTEMP = (ushort) ( ( LLENGTHUSER + LLENGTHPASSWOD ) + 3 ) ; 
+            LTEMP = (ushort) ( ( LLENGTHUSER + LLENGTHPASSWORD ) + 3 ) ; 
             __context__.SourceCodeLine = 10912;
-            MakeString ( myString , "{0}{1}{2}\u0002{3}{4}{5}{6}" , "\r\u00CCs" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , Functions.Chr (  (int) ( LLENGTHUSER ) ) , WEBDAVUSER , Functions.Chr (  (int) ( LLENGTHPASSWOD ) ) , WEBDAVPASSWORD  ) ; 
+            MakeString ( HEADER , "{0}{1}{2}\u0002{3}{4}{5}{6}" , "\r\u00CCs" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , Functions.Chr (  (int) ( LLENGTHUSER ) ) , WEBDAVUSER , Functions.Chr (  (int) ( LLENGTHPASSWORD ) ) , WEBDAVPASSWORD  ) ; 
             __context__.SourceCodeLine = 10913;
-            SENDDATA (  __context__  , myString ) ; 
+            SENDDATA (  __context__  , HEADER ) ; 
             __context__.SourceCodeLine = 10915;
             WEBDAVSTATUS  .Value = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 10917;
@@ -242,7 +242,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
         }
         catch(Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
         }
@@ -290,22 +290,22 @@ public void __SPLS_TMPVAR__WAITLABEL_57___CallbackFn( object stateInfo )
 object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
     
     { 
-    var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         ushort LTEMP = 0;
         ushort LLISTINDEX = 0;
         ushort LUPLOADINDEX = 0;
         
-        CrestronString myString;
-        myString  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
+        CrestronString HEADER;
+        HEADER  = new CrestronString ( CrestronStringEncoding.eEncodingASCII, 1024, this );
         
         
         
         __context__.SourceCodeLine = 10960;
-        LLISTINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__ ) ) ; 
+        LLISTINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 10962;
         UPLOAD_OPTIONS_SHOW  .Value = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 10963;
@@ -332,9 +332,9 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 10979;
             LTEMP = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
             __context__.SourceCodeLine = 10980;
-            MakeString ( myString , "{0}{1}{2}{3}{4}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
+            MakeString ( HEADER , "{0}{1}{2}{3}{4}" , "\f\u00CB>" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
             __context__.SourceCodeLine = 10981;
-            SENDDATA (  __context__  , myString ) ; 
+            SENDDATA (  __context__  , HEADER ) ; 
             __context__.SourceCodeLine = 10982;
             LIST_LEVEL_OUT  .Value = (ushort) ( 1 ) ; 
             } 
@@ -347,11 +347,11 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
                 __context__.SourceCodeLine = 10986;
                 LTEMP = (ushort) ( Functions.Length( PATHS[ LLISTINDEX ].PATHNAME ) ) ; 
                 __context__.SourceCodeLine = 10987;
-                MakeString ( myString , "{0}{1}{2}{3}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , PATHS[ LLISTINDEX ].PATHNAME  ) ; 
+                MakeString ( HEADER , "{0}{1}{2}{3}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , PATHS[ LLISTINDEX ].PATHNAME  ) ; 
                 __context__.SourceCodeLine = 10988;
                 BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
                 __context__.SourceCodeLine = 10989;
-                SENDDATA (  __context__  , myString ) ; 
+                SENDDATA (  __context__  , HEADER ) ; 
                 __context__.SourceCodeLine = 10990;
                 GNGETDOWNLOADS = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 10991;
@@ -369,9 +369,9 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
                         __context__.SourceCodeLine = 10997;
                         LUPLOADINDEX = (ushort) ( UPLOADS[ LLISTINDEX ].UPLOADINDEX ) ; 
                         __context__.SourceCodeLine = 10998;
-                        MakeString ( myString , "{0}\0\u0005\u0003{1}{2}{3}{4}" , "\r\u00CB\u00BF" , Functions.Chr (  (int) ( LUPLOADINDEX >> 24 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX >> 16 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX >> 8 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX ) ) ) ; 
+                        MakeString ( HEADER , "{0}\0\u0005\u0003{1}{2}{3}{4}" , "\r\u00CB\u00BF" , Functions.Chr (  (int) ( LUPLOADINDEX >> 24 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX >> 16 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX >> 8 ) ) , Functions.Chr (  (int) ( LUPLOADINDEX ) ) ) ; 
                         __context__.SourceCodeLine = 10999;
-                        SENDDATA (  __context__  , myString ) ; 
+                        SENDDATA (  __context__  , HEADER ) ; 
                         __context__.SourceCodeLine = 11000;
                         GNGETUPLOADS = (ushort) ( 0 ) ; 
                         __context__.SourceCodeLine = 11001;
@@ -395,11 +395,11 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
                             __context__.SourceCodeLine = 11013;
                             LTEMP = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
                             __context__.SourceCodeLine = 11014;
-                            MakeString ( myString , "{0}{1}{2}{3}{4}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
+                            MakeString ( HEADER , "{0}{1}{2}{3}{4}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
                             __context__.SourceCodeLine = 11015;
                             BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
                             __context__.SourceCodeLine = 11016;
-                            SENDDATA (  __context__  , myString ) ; 
+                            SENDDATA (  __context__  , HEADER ) ; 
                             } 
                         
                         else 
@@ -411,11 +411,11 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
                             __context__.SourceCodeLine = 11022;
                             LTEMP = (ushort) ( (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] )) + 1 ) ; 
                             __context__.SourceCodeLine = 11023;
-                            MakeString ( myString , "{0}{1}{2}\u0002{3}{4}" , "\r\u00CBF" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
+                            MakeString ( HEADER , "{0}{1}{2}\u0002{3}{4}" , "\r\u00CBF" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
                             __context__.SourceCodeLine = 11024;
                             BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
                             __context__.SourceCodeLine = 11025;
-                            SENDDATA (  __context__  , myString ) ; 
+                            SENDDATA (  __context__  , HEADER ) ; 
                             }
                         
                         } 
@@ -429,11 +429,11 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
                         __context__.SourceCodeLine = 11032;
                         LTEMP = (ushort) ( Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) ) ; 
                         __context__.SourceCodeLine = 11033;
-                        MakeString ( myString , "{0}{1}{2}{3}{4}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
+                        MakeString ( HEADER , "{0}{1}{2}{3}{4}" , "\r\u00CB<" , Functions.Chr (  (int) ( LTEMP >> 8 ) ) , Functions.Chr (  (int) ( LTEMP ) ) , GSDRIVESELECTED , GSPATHSELECTED[ GNPATHLEVEL ] ) ; 
                         __context__.SourceCodeLine = 11034;
                         BROWSESUBPAGES (  __context__ , (ushort)( 0 )) ; 
                         __context__.SourceCodeLine = 11035;
-                        SENDDATA (  __context__  , myString ) ; 
+                        SENDDATA (  __context__  , HEADER ) ; 
                         }
                     
                     }
@@ -445,7 +445,7 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
     } 
@@ -453,17 +453,17 @@ object PATH_PRESSED_OnPush_163 ( Object __EventInfo__ )
 object OPTIONS_PATH_PRESSED_OnPush_164 ( Object __EventInfo__ )
     
     { 
-    var __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+    SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
     try
     {
-        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+        SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         
         
         
         __context__.SourceCodeLine = 11072;
         GNGETFILES = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 11073;
-        GNOPTIONSINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArgs__ ) ) ; 
+        GNOPTIONSINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 11075;
         GNPATHLEVEL = (ushort) ( (GNPATHLEVEL + 1) ) ; 
         __context__.SourceCodeLine = 11077;
@@ -548,7 +548,7 @@ object OPTIONS_PATH_PRESSED_OnPush_164 ( Object __EventInfo__ )
         
     }
     catch(Exception e) { ObjectCatchHandler(e); }
-    finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+    finally { ObjectFinallyHandler( __SignalEventArg__ ); }
     return this;
     
     } 

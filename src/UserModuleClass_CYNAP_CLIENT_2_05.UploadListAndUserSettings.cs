@@ -285,34 +285,34 @@ namespace UserModule_CYNAP_CLIENT_2_05
             { 
             ushort LPATHLEN = 0;
             
-            ushort LENDRIVELEN = 0;
+            ushort LFRAMELEN = 0;
             
-            ushort LISTDRIVELEN = 0;
+            ushort LNETDRIVELEN = 0;
             
             CrestronString GSTEMPSTRING; 
-            CrestronString GSENDDRIVENAME; 
-            CrestronString GSTEMPDRIVENAME; 
+            CrestronString SSOURCEPATH; 
+            CrestronString SNETDRIVENAME; 
             GSTEMPSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
-            GSENDDRIVENAME  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
-            GSTEMPDRIVENAME  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+            SSOURCEPATH  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
+            SNETDRIVENAME  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             __context__.SourceCodeLine = 2895;
             __context__.SourceCodeLine = 2898;
             __context__.SourceCodeLine = 2902;
-            MakeString ( GSENDDRIVENAME , "Internal:///{0}", GSPATHSELECTED[GNPATHLEVEL] ) ; 
+            MakeString ( SSOURCEPATH , "Internal:///{0}", GSPATHSELECTED[GNPATHLEVEL] ) ; 
             __context__.SourceCodeLine = 2903;
-            LPATHLEN = (ushort) ( Functions.Length( GSENDDRIVENAME ) ) ; 
+            LPATHLEN = (ushort) ( Functions.Length( SSOURCEPATH ) ) ; 
             __context__.SourceCodeLine = 2904;
-            MakeString ( GSTEMPDRIVENAME , "netdrive{0:d}:///", (ushort)NETDRIVEID ) ; 
+            MakeString ( SNETDRIVENAME , "netdrive{0:d}:///", (ushort)NETDRIVEID ) ; 
             __context__.SourceCodeLine = 2905;
-            LISTDRIVELEN = (ushort) ( Functions.Length( GSTEMPDRIVENAME ) ) ; 
+            LNETDRIVELEN = (ushort) ( Functions.Length( SNETDRIVENAME ) ) ; 
             __context__.SourceCodeLine = 2906;
-            LENDRIVELEN = (ushort) ( LPATHLEN + LISTDRIVELEN + 5 ) ; 
+            LFRAMELEN = (ushort) ( LPATHLEN + LNETDRIVELEN + 5 ) ; 
             __context__.SourceCodeLine = 2907;
             // Each length goes high byte first, then low byte, and each counted part follows its
             // own length. If a part changes, its length must be recomputed before this line, or
             // the receiver will split the message at the wrong place.
-            MakeString ( GSTEMPSTRING , "{0}{1}{2}\u0001{3}{4}{5}{6}{7}{8}", Functions.Chr( (int) ( 13 ) ) + Functions.Chr( (int) ( 203 ) ) + Functions.Chr( (int) ( 191 ) ), Functions.Chr( (int) ( LENDRIVELEN >> 8 ) ), Functions.Chr( (int) ( LENDRIVELEN ) ), Functions.Chr( (int) ( LPATHLEN >> 8 ) ), Functions.Chr( (int) ( LPATHLEN ) ), GSENDDRIVENAME, Functions.Chr( (int) ( LISTDRIVELEN >> 8 ) ), Functions.Chr( (int) ( LISTDRIVELEN ) ), GSTEMPDRIVENAME ) ; 
+            MakeString ( GSTEMPSTRING , "{0}{1}{2}\u0001{3}{4}{5}{6}{7}{8}", Functions.Chr( (int) ( 13 ) ) + Functions.Chr( (int) ( 203 ) ) + Functions.Chr( (int) ( 191 ) ), Functions.Chr( (int) ( LFRAMELEN >> 8 ) ), Functions.Chr( (int) ( LFRAMELEN ) ), Functions.Chr( (int) ( LPATHLEN >> 8 ) ), Functions.Chr( (int) ( LPATHLEN ) ), SSOURCEPATH, Functions.Chr( (int) ( LNETDRIVELEN >> 8 ) ), Functions.Chr( (int) ( LNETDRIVELEN ) ), SNETDRIVENAME ) ; 
             __context__.SourceCodeLine = 2908;
             SENDDATA (  __context__ , GSTEMPSTRING) ; 
             __context__.SourceCodeLine = 2909;
@@ -360,7 +360,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
     /// </summary>
     private void PROCESSUSERDATAJSONSETTINGS (  SplusExecutionContext __context__, CrestronString SPACKET ) 
         { 
-        ushort NPROGRESS = 0;
+        ushort NDROPBOX = 0;
         
         ushort NGDRIVE = 0;
         
@@ -378,17 +378,17 @@ namespace UserModule_CYNAP_CLIENT_2_05
         
         CrestronString GSTEMPSTRING; 
         CrestronString GSJSONKEY; 
-        CrestronString GSTEMPSERVICENAME; 
+        CrestronString SWEBDAVKEY; 
         GSTEMPSTRING  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
         GSJSONKEY  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 4, this );
-        GSTEMPSERVICENAME  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 4, this );
+        SWEBDAVKEY  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 4, this );
         
         __context__.SourceCodeLine = 2934;
         __context__.SourceCodeLine = 2937;
         __context__.SourceCodeLine = 2942;
         // The key to match is a quote plus the first 3 characters of the WebDAV drive name. With
         // capacity 4, it lines up with GSJSONKEY.
-        MakeString ( GSTEMPSERVICENAME , "\"{0}", Functions.Left( GSWEBDAVDRIVENAME, (int) ( 3 ) ) ) ; 
+        MakeString ( SWEBDAVKEY , "\"{0}", Functions.Left( GSWEBDAVDRIVENAME, (int) ( 3 ) ) ) ; 
         __context__.SourceCodeLine = 2944;
         // The first 7 characters of the packet are discarded before the key scan. GSTEMPSTRING
         // only receives the removed text and is overwritten later.
@@ -411,13 +411,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // The character right after the colon is read as a digit, so '0' (48) gives 0 and
                 // '1' (49) gives 1. There must be no space after the colon. A character below '0'
                 // wraps around in the ushort cast.
-                NPROGRESS = (ushort) ( (Byte(  SPACKET , (int)( 1 ) ) - 48) ) ; 
+                NDROPBOX = (ushort) ( (Byte(  SPACKET , (int)( 1 ) ) - 48) ) ; 
                 __context__.SourceCodeLine = 2956;
                 // This drops the digit and the two characters after it, so the next key search
                 // starts past this entry.
                 GSTEMPSTRING  .UpdateValue ( Functions.Remove ( (int)( 3 ) , SPACKET )  ) ; 
                 __context__.SourceCodeLine = 2957;
-                DROPBOXUSERDATAPRESENT.Value = (ushort) ( NPROGRESS ) ; 
+                DROPBOXUSERDATAPRESENT.Value = (ushort) ( NDROPBOX ) ; 
                 }
             
             else 
@@ -496,7 +496,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 // with "off" or "boo" therefore takes those entries, and one
                                 // starting with "dro", "gdr", "box", "jia" or "one" never matches,
                                 // because those keys are tested first.
-                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSJSONKEY  ==  GSTEMPSERVICENAME ))  ) ) 
+                                if ( Functions.TestForTrue  ( ( Functions.BoolToInt( GSJSONKEY  ==  SWEBDAVKEY ))  ) ) 
                                     {
                                     __context__.SourceCodeLine = 3002;
                                     GSTEMPSTRING  .UpdateValue ( Functions.Remove ( "status" , SPACKET )  ) ; 
@@ -579,7 +579,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.TestForTrue( Functions.BoolToInt( USER_SETTINGS_POLL_TYPE.Value == 1 )) || Functions.TestForTrue( Functions.BoolToInt( GNUSERSETTINGTYPEINT == 1 )) ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 3037;
-                GNUSERDATADROPBOXINT = (ushort) ( NPROGRESS ) ; 
+                GNUSERDATADROPBOXINT = (ushort) ( NDROPBOX ) ; 
                 __context__.SourceCodeLine = 3038;
                 GNUSERDATAGOOGLEDRIVEINT = (ushort) ( NGDRIVE ) ; 
                 __context__.SourceCodeLine = 3039;
@@ -599,7 +599,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             else 
                 { 
                 __context__.SourceCodeLine = 3048;
-                GNUSERDATADROPBOX = (ushort) ( NPROGRESS ) ; 
+                GNUSERDATADROPBOX = (ushort) ( NDROPBOX ) ; 
                 __context__.SourceCodeLine = 3049;
                 GNUSERDATAGOOGLEDRIVE = (ushort) ( NGDRIVE ) ; 
                 __context__.SourceCodeLine = 3050;

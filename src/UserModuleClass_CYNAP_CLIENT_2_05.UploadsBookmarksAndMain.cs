@@ -15,13 +15,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         private object UPLOAD_TO_ONEDRIVE_OnPush_175(object __EventInfo__)
         {
-            SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+            SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
             try
             {
-                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+                SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
                 ushort LENGTH = 0;
-                CrestronString TOALL;
-                TOALL  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
+                CrestronString LSCOMMAND;
+                LSCOMMAND  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
                 
                 
                 __context__.SourceCodeLine = 11459;
@@ -35,9 +35,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // Frame layout: 0D CB A1, length high byte, length low byte, two command bytes, then
                 // drive and path concatenated with no separator. Chr of LENGTH keeps only the low
                 // byte, so the high byte goes in the preceding field.
-                MakeString ( TOALL , "{0}{1}{2}\u0004\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+                MakeString ( LSCOMMAND , "{0}{1}{2}\u0004\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
                 __context__.SourceCodeLine = 11465;
-                SENDDATA (  __context__ , TOALL) ; 
+                SENDDATA (  __context__ , LSCOMMAND) ; 
                 __context__.SourceCodeLine = 11466;
                 // The wait delay is in hundredths of a second, so 5 means 50 ms. The follow-up
                 // frame is sent only after the upload request has gone out.
@@ -45,7 +45,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
             }
             catch (Exception e) { ObjectCatchHandler(e); }
-            finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+            finally { ObjectFinallyHandler( __SignalEventArg__ ); }
             return this;
             
         }
@@ -81,13 +81,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
 /// </summary>
 private object UPLOAD_TO_WEBDAV_OnPush_176(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             ushort LENGTH = 0;
-            CrestronString TOALL;
-            TOALL  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
+            CrestronString LSCOMMAND;
+            LSCOMMAND  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
             
             
             __context__.SourceCodeLine = 11486;
@@ -97,15 +97,15 @@ private object UPLOAD_TO_WEBDAV_OnPush_176(object __EventInfo__)
             // below if command bytes are added or removed.
             LENGTH = (ushort) (Functions.Length( GSDRIVESELECTED ) + Functions.Length( GSPATHSELECTED[ GNPATHLEVEL ] ) + 2);
             __context__.SourceCodeLine = 11491;
-            MakeString ( TOALL , "{0}{1}{2}\u0005\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
+            MakeString ( LSCOMMAND , "{0}{1}{2}\u0005\u0001{3}{4}", "\r\u00CB\u00A1", Functions.Chr ( (int) ( (LENGTH >> 8) ) ), Functions.Chr ( (int) ( LENGTH ) ), GSDRIVESELECTED , GSPATHSELECTED [ GNPATHLEVEL ] ) ; 
             __context__.SourceCodeLine = 11492;
-            SENDDATA (  __context__ , TOALL) ; 
+            SENDDATA (  __context__ , LSCOMMAND) ; 
             __context__.SourceCodeLine = 11493;
             CreateWait ( "__SPLS_TMPVAR__WAITLABEL_70__" , 5 , __SPLS_TMPVAR__WAITLABEL_70___Callback ) ;
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -139,10 +139,10 @@ public void __SPLS_TMPVAR__WAITLABEL_70___CallbackFn( object stateInfo)
 /// </summary>
 private object UPLOAD_TO_NETDRIVE0_OnPush_177(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11507;
@@ -150,17 +150,17 @@ private object UPLOAD_TO_NETDRIVE0_OnPush_177(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE1_OnPush_178(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11508;
@@ -168,17 +168,17 @@ private object UPLOAD_TO_NETDRIVE1_OnPush_178(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE2_OnPush_179(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11509;
@@ -186,17 +186,17 @@ private object UPLOAD_TO_NETDRIVE2_OnPush_179(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE3_OnPush_180(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11510;
@@ -204,17 +204,17 @@ private object UPLOAD_TO_NETDRIVE3_OnPush_180(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE4_OnPush_181(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11511;
@@ -222,17 +222,17 @@ private object UPLOAD_TO_NETDRIVE4_OnPush_181(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE5_OnPush_182(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11512;
@@ -240,17 +240,17 @@ private object UPLOAD_TO_NETDRIVE5_OnPush_182(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE6_OnPush_183(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11513;
@@ -258,17 +258,17 @@ private object UPLOAD_TO_NETDRIVE6_OnPush_183(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE7_OnPush_184(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11514;
@@ -276,17 +276,17 @@ private object UPLOAD_TO_NETDRIVE7_OnPush_184(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE8_OnPush_185(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11515;
@@ -294,17 +294,17 @@ private object UPLOAD_TO_NETDRIVE8_OnPush_185(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object UPLOAD_TO_NETDRIVE9_OnPush_186(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11516;
@@ -312,7 +312,7 @@ private object UPLOAD_TO_NETDRIVE9_OnPush_186(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -323,10 +323,10 @@ private object UPLOAD_TO_NETDRIVE9_OnPush_186(object __EventInfo__)
 /// </summary>
 private object BACK_BUTTON_OnPush_187(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11529;
@@ -334,17 +334,17 @@ private object BACK_BUTTON_OnPush_187(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object CLOSE_MIRRORING_OnPush_188(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11541;
@@ -354,17 +354,17 @@ private object CLOSE_MIRRORING_OnPush_188(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object BROWSE_CLOSE_WINDOWS_OnPush_189(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11557;
@@ -380,17 +380,17 @@ private object BROWSE_CLOSE_WINDOWS_OnPush_189(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_OnPush_190(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11575;
@@ -404,17 +404,17 @@ private object OFFICE365_SKYPE_USE_LOCAL_ACCOUNT_OnPush_190(object __EventInfo__
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_OnPush_191(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11591;
@@ -426,17 +426,17 @@ private object OFFICE365_SKYPE_DONT_USE_LOCAL_ACCOUNT_OnPush_191(object __EventI
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT_OnPush_192(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11607;
@@ -465,17 +465,17 @@ private object OFFICE365_SKYPE_TOGGLE_LOCAL_ACCOUNT_OnPush_192(object __EventInf
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
     
 private object BOOKMARK_ADD_OnPush_193(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             
             
             __context__.SourceCodeLine = 11635;
@@ -496,7 +496,7 @@ private object BOOKMARK_ADD_OnPush_193(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -545,10 +545,10 @@ public void __SPLS_TMPVAR__WAITLABEL_72___CallbackFn( object stateInfo)
     
 private object BOOKMARK_DELETE_OnPush_194(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             ushort GNMYBOOKMARKINDEX = 0;
             ushort GNMYSERVERPOSITION = 0;
             
@@ -556,7 +556,7 @@ private object BOOKMARK_DELETE_OnPush_194(object __EventInfo__)
             __context__.SourceCodeLine = 11660;
             // The button index selects an entry in GNBOOKMARKLIST. That entry holds the
             // device-side bookmark position, which can differ from the button index.
-            GNMYBOOKMARKINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex ( __SignalEventArgs__ ) ) ; 
+            GNMYBOOKMARKINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex ( __SignalEventArg__ ) ) ; 
             __context__.SourceCodeLine = 11661;
             GNMYSERVERPOSITION = (ushort) ( GNBOOKMARKLIST[ GNMYBOOKMARKINDEX ] ) ; 
             
@@ -576,7 +576,7 @@ private object BOOKMARK_DELETE_OnPush_194(object __EventInfo__)
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }
@@ -626,21 +626,21 @@ public void __SPLS_TMPVAR__WAITLABEL_74___CallbackFn( object stateInfo)
 /// </summary>
 private object BOOKMARK_PRESSED_OnPush_195(object __EventInfo__)
     {
-        SignalEventArgs __SignalEventArgs__ = (SignalEventArgs)__EventInfo__;
+        SignalEventArgs __SignalEventArg__ = (SignalEventArgs)__EventInfo__;
         try
         {
-            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArgs__);
+            SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
             ushort LENGTH = 0;
             ushort GNMYBOOKMARKINDEX = 0;
             ushort GNMYSERVERPOSITION = 0;
-            CrestronString TOALL;
+            CrestronString LSCOMMAND;
             CrestronString MYURL;
-            TOALL  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
+            LSCOMMAND  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
             MYURL  = new CrestronString(CrestronStringEncoding.eEncodingASCII, 1024, this);
             
             
             __context__.SourceCodeLine = 11689;
-            GNMYBOOKMARKINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex ( __SignalEventArgs__ ) ) ; 
+            GNMYBOOKMARKINDEX = (ushort) ( Functions.GetLastModifiedArrayIndex ( __SignalEventArg__ ) ) ; 
             __context__.SourceCodeLine = 11690;
             GNMYSERVERPOSITION = (ushort) ( GNBOOKMARKLIST[ GNMYBOOKMARKINDEX ] ) ; 
             
@@ -662,13 +662,13 @@ private object BOOKMARK_PRESSED_OnPush_195(object __EventInfo__)
             // Frame layout (as BROWSERURLENTER): 0D CB 2A, LENGTH+2 as two bytes, high byte first,
             // the active window minus one, a zero byte, then the URL. Window numbering starts at 1,
             // so window 1 is sent as 0.
-            MakeString ( TOALL , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*", Functions.Chr ( (int) ( ((LENGTH + 2) >> 8) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
+            MakeString ( LSCOMMAND , "{0}{1}{2}{3}\u0000{4}", "\r\u00CB*", Functions.Chr ( (int) ( ((LENGTH + 2) >> 8) ) ), Functions.Chr ( (int) ( LENGTH + 2 ) ), Functions.Chr ( (int) ( GNACTIVEWINDOW -1 ) ), MYURL ) ; 
             __context__.SourceCodeLine = 11708;
-            SENDDATA (  __context__ , TOALL) ; 
+            SENDDATA (  __context__ , LSCOMMAND) ; 
             
         }
         catch (Exception e) { ObjectCatchHandler(e); }
-        finally { ObjectFinallyHandler( __SignalEventArgs__ ); }
+        finally { ObjectFinallyHandler( __SignalEventArg__ ); }
         return this;
         
     }

@@ -566,7 +566,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
         /// </summary>
         void PROCESSWINDOWINPUT (  SplusExecutionContext __context__, CrestronString SPACKET , ushort NWINDOW ) 
             {
-            uint A = 0;
+            uint LINPUTINDEX = 0;
             
             
             __context__.SourceCodeLine = 4134;
@@ -574,9 +574,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
             __context__.SourceCodeLine = 4138;
             // The input index is a 4-byte big-endian value. Only 0 (input 1) and 1 (input 2) are
             // handled. Any other value leaves TYPE and SOURCENAME unchanged.
-            A = (uint) ( ((Byte( SPACKET , (int)( 1 ) ) << 24) + (Byte( SPACKET , (int)( 2 ) ) << 16)) + (Byte( SPACKET , (int)( 3 ) ) << 8) + Byte( SPACKET , (int)( 4 ) ) ) ; 
+            LINPUTINDEX = (uint) ( ((Byte( SPACKET , (int)( 1 ) ) << 24) + (Byte( SPACKET , (int)( 2 ) ) << 16)) + (Byte( SPACKET , (int)( 3 ) ) << 8) + Byte( SPACKET , (int)( 4 ) ) ) ; 
             __context__.SourceCodeLine = 4140;
-            switch ( A) 
+            switch ( LINPUTINDEX) 
                 { 
                     case ( 0 ) : 
                     {
