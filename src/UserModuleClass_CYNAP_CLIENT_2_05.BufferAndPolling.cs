@@ -1,7 +1,6 @@
 using System;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
-using UserModule_CYNAP_CLIENT_2_05;
 
 namespace UserModule_CYNAP_CLIENT_2_05
 {
@@ -81,7 +80,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             
             }
             
-        private ushort RETURNPOLLCOMMAND (  SplusExecutionContext __context__, ushort NPRIORITY, ushort NCOMMAND, ref CrestronString SCOMMAND ) 
+        private ushort RETURNPOLLCOMMAND (  SplusExecutionContext __context__, ushort NPRIORITY, ushort NCOMMAND, CrestronString SCOMMAND ) 
             { 
             
             __context__.SourceCodeLine = 6896;
@@ -658,17 +657,17 @@ namespace UserModule_CYNAP_CLIENT_2_05
                                 { 
                                 __context__.SourceCodeLine = 7062;
                                 ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
-                                ushort __FN_FOREND_VAL__2 = (ushort)((ushort) ( NPRIORITYINDEX * 2 )); 
+                                ushort __FN_FOREND_VAL__2 = (ushort)( NPRIORITYINDEX * 2 ); 
                                 int __FN_FORSTEP_VAL__2 = (int)1; 
                                 for ( NCOMMANDINDEX  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (NCOMMANDINDEX  >= __FN_FORSTART_VAL__2) && (NCOMMANDINDEX  <= __FN_FOREND_VAL__2) ) : ( (NCOMMANDINDEX  <= __FN_FORSTART_VAL__2) && (NCOMMANDINDEX  >= __FN_FOREND_VAL__2) ) ; NCOMMANDINDEX  += (ushort)__FN_FORSTEP_VAL__2) 
                                     { 
                                     __context__.SourceCodeLine = 7067;
-                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RETURNPOLLCOMMAND( __context__ , (ushort)( NPRIORITYINDEX ), (ushort)( NCOMMANDCOUNTER[ NPRIORITYINDEX ] ), ref SCOMMAND ) == 0 ))  ) ) 
+                                    if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( RETURNPOLLCOMMAND( __context__ , (ushort)( NPRIORITYINDEX ), (ushort)( NCOMMANDCOUNTER[ NPRIORITYINDEX ] ), SCOMMAND ) == 0 ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 7070;
                                         NCOMMANDCOUNTER[ NPRIORITYINDEX ]  = (ushort) ( 1 ) ; 
                                         __context__.SourceCodeLine = 7071;
-                                        RETURNPOLLCOMMAND (  __context__ , (ushort)( NPRIORITYINDEX ), (ushort)( NCOMMANDCOUNTER[ NPRIORITYINDEX ] ), ref SCOMMAND) ; 
+                                        RETURNPOLLCOMMAND (  __context__ , (ushort)( NPRIORITYINDEX ), (ushort)( NCOMMANDCOUNTER[ NPRIORITYINDEX ] ), SCOMMAND) ; 
                                         } 
                                     
                                     __context__.SourceCodeLine = 7075;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Crestron.SimplSharp;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
-using UserModule_CYNAP_CLIENT_2_05;
 
 namespace UserModule_CYNAP_CLIENT_2_05
 {

@@ -46,9 +46,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 10424;
                     BROWSE_LIST_DRIVE_TYPE  .Value = (ushort) ( GNDRIVELEVEL ) ; 
                     __context__.SourceCodeLine = 10425;
-                    ((CrestronString)BROWSE_LIST_HEADER_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
+                    BROWSE_LIST_HEADER_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
                     __context__.SourceCodeLine = 10426;
-                    ((CrestronString)BACK_BUTTON_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
+                    BACK_BUTTON_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
                     } 
                 
                 else 
@@ -127,9 +127,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __context__.SourceCodeLine = 10489;
                 BROWSE_LIST_DRIVE_TYPE  .Value = (ushort) ( GNDRIVELEVEL ) ; 
                 __context__.SourceCodeLine = 10490;
-                ((CrestronString)BROWSE_LIST_HEADER_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
+                BROWSE_LIST_HEADER_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
                 __context__.SourceCodeLine = 10491;
-                ((CrestronString)BACK_BUTTON_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
+                BACK_BUTTON_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
                 } 
             
             else 
@@ -208,9 +208,9 @@ object DRIVE_BOX_SELECT_OnPush_153(Object __EventInfo__)
             __context__.SourceCodeLine = 10553;
             BROWSE_LIST_DRIVE_TYPE  .Value = (ushort) ( GNDRIVELEVEL ) ; 
             __context__.SourceCodeLine = 10554;
-            ((CrestronString)BROWSE_LIST_HEADER_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
+            BROWSE_LIST_HEADER_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
             __context__.SourceCodeLine = 10555;
-            ((CrestronString)BACK_BUTTON_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
+            BACK_BUTTON_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
             } 
         
         else 
@@ -255,9 +255,9 @@ object BOX_CANCEL_OnPush_154(Object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 10589;
-        ((CrestronString)BOXUSER).UpdateValue ( ""  ) ; 
+        BOXUSER.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10590;
-        ((CrestronString)BOXPASSWORD).UpdateValue ( ""  ) ; 
+        BOXPASSWORD.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10591;
         SHOW_BOX_LOGIN  .Value = (ushort) ( 0 ) ; 
         
@@ -299,9 +299,9 @@ object BOX_LOGIN_OnPush_155(Object __EventInfo__)
         __context__.SourceCodeLine = 10620;
         CreateWait ( "__SPLS_TMPVAR__WAITLABEL_53__" , 100 , __SPLS_TMPVAR__WAITLABEL_53___Callback ) ;
         __context__.SourceCodeLine = 10622;
-        ((CrestronString)BOXUSER).UpdateValue ( ""  ) ; 
+        BOXUSER.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10623;
-        ((CrestronString)BOXPASSWORD).UpdateValue ( ""  ) ; 
+        BOXPASSWORD.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10624;
         SHOW_BOX_LOGIN  .Value = (ushort) ( 0 ) ; 
         
@@ -388,9 +388,9 @@ object DRIVE_JIANGUOYUN_SELECT_OnPush_156(Object __EventInfo__)
             __context__.SourceCodeLine = 10670;
             BROWSE_LIST_DRIVE_TYPE  .Value = (ushort) ( GNDRIVELEVEL ) ; 
             __context__.SourceCodeLine = 10671;
-            ((CrestronString)BROWSE_LIST_HEADER_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
+            BROWSE_LIST_HEADER_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL ] )  ) ; 
             __context__.SourceCodeLine = 10672;
-            ((CrestronString)BACK_BUTTON_TEXT).UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
+            BACK_BUTTON_TEXT.UpdateValue ( CONVERTFROMUTF8 ( __context__ , GSBACKBUTTONTEXT [ GNPATHLEVEL - 1 ] )  ) ; 
             } 
         
         else 
@@ -435,9 +435,9 @@ object JIANGUOYUN_CANCEL_OnPush_157(Object __EventInfo__)
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         __context__.SourceCodeLine = 10706;
-        ((CrestronString)JIANGUOYUNUSER).UpdateValue ( ""  ) ; 
+        JIANGUOYUNUSER.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10707;
-        ((CrestronString)JIANGUOYUNPASSWORD).UpdateValue ( ""  ) ; 
+        JIANGUOYUNPASSWORD.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10708;
         SHOW_JIANGUOYUN_LOGIN  .Value = (ushort) ( 0 ) ; 
         
@@ -479,9 +479,9 @@ object JIANGUOYUN_LOGIN_OnPush_158(Object __EventInfo__)
         __context__.SourceCodeLine = 10737;
         CreateWait ( "__SPLS_TMPVAR__WAITLABEL_55__" , 100 , __SPLS_TMPVAR__WAITLABEL_55___Callback ) ;
         __context__.SourceCodeLine = 10740;
-        ((CrestronString)JIANGUOYUNUSER).UpdateValue ( ""  ) ; 
+        JIANGUOYUNUSER.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10741;
-        ((CrestronString)JIANGUOYUNPASSWORD).UpdateValue ( ""  ) ; 
+        JIANGUOYUNPASSWORD.UpdateValue ( ""  ) ; 
         __context__.SourceCodeLine = 10742;
         SHOW_JIANGUOYUN_LOGIN  .Value = (ushort) ( 0 ) ; 
         

@@ -11,7 +11,6 @@ using Crestron.SimplSharpPro.DeviceSupport;
 using Crestron.Logos.SplusObjects;
 using Crestron.Logos.SplusLibrary;
 
-using System.Net.Sockets;
 using SSLInterface;
 namespace UserModule_CYNAP_CLIENT_2_05
 {

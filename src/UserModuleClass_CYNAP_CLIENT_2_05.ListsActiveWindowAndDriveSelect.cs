@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Crestron.SimplSharp;
 using Crestron.Logos.SplusLibrary;
 using Crestron.Logos.SplusObjects;
-using UserModule_CYNAP_CLIENT_2_05;
 
 namespace UserModule_CYNAP_CLIENT_2_05
 {
@@ -461,7 +460,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 VAR_SEND  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 1024, this );
 
                 __context__.SourceCodeLine = 10154;
-                MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( GNACTIVEWINDOW - 1 ) ) ; 
+                MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( GNACTIVEWINDOW - 1 ) ) ; 
                 __context__.SourceCodeLine = 10155;
                 SENDDATA ( __context__ , VAR_SEND ) ; 
             }
@@ -483,7 +482,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 if ( Functions.TestForTrue ( ( Functions.BoolToInt ( WIN[ GNACTIVEWINDOW ].MUTE == 1 ) ) ) ) 
                 {
                     __context__.SourceCodeLine = 10164;
-                    MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( GNACTIVEWINDOW - 1 ) ) ; 
+                    MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( GNACTIVEWINDOW - 1 ) ) ; 
                 }
                 else
                 {

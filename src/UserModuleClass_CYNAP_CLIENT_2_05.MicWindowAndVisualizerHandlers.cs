@@ -87,7 +87,7 @@ object WINDOW_SELECT_OnPush_70(Object __EventInfo__)
         VALUE = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 8813;
         
-        ;__context__.SourceCodeLine = 8817;
+        __context__.SourceCodeLine = 8817;
         ACTIVE_WINDOW_VOLUME_SUBPAGE  .Value = (ushort) ( 0 ) ; 
         __context__.SourceCodeLine = 8819;
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt (VALUE == GNACTIVEWINDOW))  ) ) 
@@ -212,7 +212,7 @@ object HOME_OnPush_71(Object __EventInfo__)
         
         __context__.SourceCodeLine = 8876;
         CrestronString __SPLS_TMPVAR__SENDSTR__11;
-        __SPLS_TMPVAR__SENDSTR__11 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+        __SPLS_TMPVAR__SENDSTR__11 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
          
             { 
             __SPLS_TMPVAR__SENDSTR__11  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0015"  ) ; 
@@ -339,7 +339,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8962;
                     CrestronString __SPLS_TMPVAR__SENDSTR__12;
-                    __SPLS_TMPVAR__SENDSTR__12 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__12 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__12  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -355,7 +355,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8963;
                     CrestronString __SPLS_TMPVAR__SENDSTR__13;
-                    __SPLS_TMPVAR__SENDSTR__13 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__13 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__13  .UpdateValue ( "\r\u00cbJ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
@@ -371,7 +371,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8964;
                     CrestronString __SPLS_TMPVAR__SENDSTR__14;
-                    __SPLS_TMPVAR__SENDSTR__14 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__14 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__14  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
@@ -387,7 +387,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8965;
                     CrestronString __SPLS_TMPVAR__SENDSTR__15;
-                    __SPLS_TMPVAR__SENDSTR__15 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__15 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__15  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
@@ -403,7 +403,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8966;
                     CrestronString __SPLS_TMPVAR__SENDSTR__16;
-                    __SPLS_TMPVAR__SENDSTR__16 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__16 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__16  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0002"  ) ; 
@@ -419,7 +419,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8967;
                     CrestronString __SPLS_TMPVAR__SENDSTR__17;
-                    __SPLS_TMPVAR__SENDSTR__17 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__17 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__17  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -435,7 +435,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8968;
                     CrestronString __SPLS_TMPVAR__SENDSTR__18;
-                    __SPLS_TMPVAR__SENDSTR__18 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__18 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__18  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -451,7 +451,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8969;
                     CrestronString __SPLS_TMPVAR__SENDSTR__19;
-                    __SPLS_TMPVAR__SENDSTR__19 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__19 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__19  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -467,7 +467,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8970;
                     CrestronString __SPLS_TMPVAR__SENDSTR__20;
-                    __SPLS_TMPVAR__SENDSTR__20 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__20 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__20  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -483,7 +483,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8971;
                     CrestronString __SPLS_TMPVAR__SENDSTR__21;
-                    __SPLS_TMPVAR__SENDSTR__21 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__21 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__21  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -499,7 +499,7 @@ object ZOOM_OUT_OnPush_75(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 8972;
                     CrestronString __SPLS_TMPVAR__SENDSTR__22;
-                    __SPLS_TMPVAR__SENDSTR__22 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__22 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__22  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0004"  ) ; 
@@ -599,7 +599,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9031;
                     CrestronString __SPLS_TMPVAR__SENDSTR__23;
-                    __SPLS_TMPVAR__SENDSTR__23 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__23 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__23  .UpdateValue ( "\r\u00cb*\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -615,7 +615,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9032;
                     CrestronString __SPLS_TMPVAR__SENDSTR__24;
-                    __SPLS_TMPVAR__SENDSTR__24 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__24 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__24  .UpdateValue ( "\r\u00cbJ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
@@ -631,7 +631,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9033;
                     CrestronString __SPLS_TMPVAR__SENDSTR__25;
-                    __SPLS_TMPVAR__SENDSTR__25 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__25 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__25  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
@@ -647,7 +647,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9034;
                     CrestronString __SPLS_TMPVAR__SENDSTR__26;
-                    __SPLS_TMPVAR__SENDSTR__26 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__26 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__26  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
@@ -663,7 +663,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9035;
                     CrestronString __SPLS_TMPVAR__SENDSTR__27;
-                    __SPLS_TMPVAR__SENDSTR__27 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__27 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__27  .UpdateValue ( "\r\u00cbK\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0001"  ) ; 
@@ -679,7 +679,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9036;
                     CrestronString __SPLS_TMPVAR__SENDSTR__28;
-                    __SPLS_TMPVAR__SENDSTR__28 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__28 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__28  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -695,7 +695,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9037;
                     CrestronString __SPLS_TMPVAR__SENDSTR__29;
-                    __SPLS_TMPVAR__SENDSTR__29 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__29 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__29  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -711,7 +711,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9038;
                     CrestronString __SPLS_TMPVAR__SENDSTR__30;
-                    __SPLS_TMPVAR__SENDSTR__30 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__30 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__30  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -727,7 +727,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9039;
                     CrestronString __SPLS_TMPVAR__SENDSTR__31;
-                    __SPLS_TMPVAR__SENDSTR__31 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__31 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__31  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -743,7 +743,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9040;
                     CrestronString __SPLS_TMPVAR__SENDSTR__32;
-                    __SPLS_TMPVAR__SENDSTR__32 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__32 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__32  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 
@@ -759,7 +759,7 @@ object ZOOM_IN_OnPush_77(Object __EventInfo__)
                     { 
                     __context__.SourceCodeLine = 9041;
                     CrestronString __SPLS_TMPVAR__SENDSTR__33;
-                    __SPLS_TMPVAR__SENDSTR__33 = (CrestronString) new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
+                    __SPLS_TMPVAR__SENDSTR__33 = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
                      
                         { 
                         __SPLS_TMPVAR__SENDSTR__33  .UpdateValue ( "\r\u00ccQ\u0000\u0002" + Functions.Chr ( (int) ( (GNACTIVEWINDOW - 1) ) ) + "\u0003"  ) ; 

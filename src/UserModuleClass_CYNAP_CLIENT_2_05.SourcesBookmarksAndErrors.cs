@@ -61,7 +61,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 __context__.SourceCodeLine = 4756;
                 // Records are numbered from 1 in arrival order. This matches the 1-based SOURCES
                 // loop below.
-                PROCESSSOURCELISTPACKET (  __context__ , (CrestronString)( SSOURCE) ,  (ushort)( NSOURCES ) ) ; 
+                PROCESSSOURCELISTPACKET (  __context__ , SSOURCE ,  (ushort)( NSOURCES ) ) ; 
                 __context__.SourceCodeLine = 4757;
                 NSOURCES = (ushort) ( (NSOURCES + 1) ) ; 
                 __context__.SourceCodeLine = 4758;
@@ -285,7 +285,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
                 
                 __context__.SourceCodeLine = 4785;
-                SENDDATATOVIZ (  __context__ , ( CrestronString )"\0\u0016\0" ) ;
+                SENDDATATOVIZ (  __context__ , "\0\u0016\0" ) ;
                 
                 
             }
@@ -309,7 +309,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 
                 
                 __context__.SourceCodeLine = 4791;
-                SENDDATATOVIZ (  __context__ , ( CrestronString )"\0\u0016\0" ) ;
+                SENDDATATOVIZ (  __context__ , "\0\u0016\0" ) ;
                 
                 
             }

@@ -27,7 +27,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                 // The command byte depends on the window type, and one value means different
                 // actions per type: 11 is full page for types 10 to 12 but full width for type 9.
                 // Copy codes by type, not by action.
-                switch ((int)((WIN[ (int) (GNACTIVEWINDOW) ].TYPE)))
+                switch ((int)((WIN[ GNACTIVEWINDOW ].TYPE)))
                     {
                         case 3 : 
                             __context__.SourceCodeLine = 9730;
@@ -84,7 +84,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             VAR_SEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
             
             __context__.SourceCodeLine = 9755;
-            switch ((int)((WIN[ (int) (GNACTIVEWINDOW) ].TYPE)))
+            switch ((int)((WIN[ GNACTIVEWINDOW ].TYPE)))
                 {
                     case 3 : 
                         __context__.SourceCodeLine = 9757;
@@ -135,7 +135,7 @@ private object FULLHEIGHT_OnPush_109(object __EventInfo__)
         VAR_SEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
         __context__.SourceCodeLine = 9782;
-        switch ((int)((WIN[ (int) (GNACTIVEWINDOW) ].TYPE)))
+        switch ((int)((WIN[ GNACTIVEWINDOW ].TYPE)))
             {
                 case 3 : 
                     __context__.SourceCodeLine = 9784;
@@ -174,7 +174,7 @@ private object LOOP_OnPush_110(object __EventInfo__)
         VAR_SEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
         __context__.SourceCodeLine = 9807;
-        switch ((int)((WIN[ (int) (GNACTIVEWINDOW) ].TYPE)))
+        switch ((int)((WIN[ GNACTIVEWINDOW ].TYPE)))
             {
                 case 6 : 
                     __context__.SourceCodeLine = 9809;
@@ -218,7 +218,7 @@ private object WINDOW_CLOSE_OnPush_111(object __EventInfo__)
         __context__.SourceCodeLine = 9833;
         // Command byte 0 follows the window byte; the mode handlers put 1, 2 and 6 to 8 in the
         // same place after the same prefix and 2.
-        MakeString ( VAR_SEND , "{0}" + ((char)2) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(", Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
+        MakeString ( VAR_SEND , "{0}" + ((char)2) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(", Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
         __context__.SourceCodeLine = 9834;
         SENDDATA (  __context__ , VAR_SEND) ; 
         __context__.SourceCodeLine = 9835;
@@ -408,7 +408,7 @@ private object WINDOW_MUTE_OFF_OnPush_117(object __EventInfo__)
         VAR_INDEXVALUE = (ushort) ( Functions.GetLastModifiedArrayIndex( __SignalEventArg__ ) ) ; 
         __context__.SourceCodeLine = 9964;
         // Same frame as MUTE_ON with value 0 in place of 1.
-        MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
+        MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
         __context__.SourceCodeLine = 9965;
         SENDDATA (  __context__ , VAR_SEND) ; 
         
@@ -438,7 +438,7 @@ private object WINDOW_MUTE_TOGGLE_OnPush_118(object __EventInfo__)
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( WIN[ VAR_INDEXVALUE ].MUTE == 1 ) ))  ) 
             { 
             __context__.SourceCodeLine = 9987;
-            MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
+            MakeString ( VAR_SEND , "{0}" + ((char)3) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(" + ((char)3), Functions.Chr( VAR_INDEXVALUE - 1 )) ; 
             } 
         
         else 
@@ -553,7 +553,7 @@ private object ACTIVE_WINDOW_CLOSE_OnPush_122(object __EventInfo__)
         VAR_SEND  = new Crestron.Logos.SplusObjects.CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 1024, this );
         
         __context__.SourceCodeLine = 10076;
-        MakeString ( VAR_SEND , "{0}" + ((char)2) + "{1}" + Functions.Chr( (char)( 0 ) ), "" + ((char)9) + ((char)0xCB) + "(", Functions.Chr( GNACTIVEWINDOW - 1 )) ; 
+        MakeString ( VAR_SEND , "{0}" + ((char)2) + "{1}" + Functions.Chr( 0 ), "" + ((char)9) + ((char)0xCB) + "(", Functions.Chr( GNACTIVEWINDOW - 1 )) ; 
         __context__.SourceCodeLine = 10077;
         SENDDATA (  __context__ , VAR_SEND) ; 
         __context__.SourceCodeLine = 10078;

@@ -176,7 +176,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     __context__.SourceCodeLine = 3967;
                     WINDOW_SOURCE_TEXT [ N] . UpdateValue ( WIN [ N] . SOURCENAME  ) ; 
                     __context__.SourceCodeLine = 3968;
-                    ((CrestronString)GSWINDOWTEXT[ N ])  . UpdateValue ( WIN [ N] . SOURCENAME  ) ; 
+                    GSWINDOWTEXT[ N ]  . UpdateValue ( WIN [ N] . SOURCENAME  ) ; 
                     } 
                 
                 __context__.SourceCodeLine = 3971;
@@ -552,7 +552,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
             // TYPE is used directly as the index into GSSOURCETEXT, so the source name always
             // follows the type byte read above.
             __context__.SourceCodeLine = 4113;
-            ((CrestronString)WIN[ NWINDOW ] .SOURCENAME)  . UpdateValue ( "" + GSSOURCETEXT [ WIN[ NWINDOW ] .TYPE]  ) ; 
+            WIN[ NWINDOW ] .SOURCENAME  . UpdateValue ( "" + GSSOURCETEXT [ WIN[ NWINDOW ] .TYPE]  ) ; 
             
             
             }
@@ -625,7 +625,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     // The name comes from fixed slot 1 of GSSOURCETEXT, not from TYPE, so it is
                     // the same whichever input type is configured.
                     __context__.SourceCodeLine = 4155;
-                    ((CrestronString)WIN[ NWINDOW ] .SOURCENAME)  . UpdateValue ( GSSOURCETEXT [ 1]  ) ; 
+                    WIN[ NWINDOW ] .SOURCENAME  . UpdateValue ( GSSOURCETEXT [ 1]  ) ; 
                     
                     }
                     break; 
@@ -671,7 +671,7 @@ namespace UserModule_CYNAP_CLIENT_2_05
                     
                     // Fixed slot 2 of GSSOURCETEXT, independent of TYPE.
                     __context__.SourceCodeLine = 4170;
-                    ((CrestronString)WIN[ NWINDOW ] .SOURCENAME)  . UpdateValue ( GSSOURCETEXT [ 2]  ) ; 
+                    WIN[ NWINDOW ] .SOURCENAME  . UpdateValue ( GSSOURCETEXT [ 2]  ) ; 
                     
                     }
                     break; 
@@ -785,9 +785,9 @@ namespace UserModule_CYNAP_CLIENT_2_05
         // The URL stored here is what WINDOWCONTROL compares against each bookmark URL to drive
         // BOOKMARK_ACTIVE_FB.
         __context__.SourceCodeLine = 4207;
-        ((CrestronString)WIN[ NWINDOW ] .SBROWSERURL)  . UpdateValue ( STEMP1  ) ; 
+        WIN[ NWINDOW ] .SBROWSERURL  . UpdateValue ( STEMP1  ) ; 
         __context__.SourceCodeLine = 4208;
-        ((CrestronString)WIN[ NWINDOW ] .SBROWSERTITLE)  . UpdateValue ( STEMP2  ) ; 
+        WIN[ NWINDOW ] .SBROWSERTITLE  . UpdateValue ( STEMP2  ) ; 
         __context__.SourceCodeLine = 4210;
         // LMAX and LX are 4-byte big-endian values at bytes 3-6 and 7-10 of the trailing block.
         // Example: 0x00 0x00 0x00 0x0C gives 12.
@@ -803,13 +803,13 @@ namespace UserModule_CYNAP_CLIENT_2_05
             // The page LX is printed before the count LMAX: LX 3 and LMAX 12 give "3/12".
             MakeString ( STEMP3 , "{0:d}/{1:d}", (int)( LX ) , (int)( LMAX ) ) ; 
             __context__.SourceCodeLine = 4216;
-            ((CrestronString)GSEXTRAWINDOWDATA[ NWINDOW ])  . UpdateValue ( STEMP3  ) ; 
+            GSEXTRAWINDOWDATA[ NWINDOW ]  . UpdateValue ( STEMP3  ) ; 
             } 
         
         else 
             {
             __context__.SourceCodeLine = 4220;
-            ((CrestronString)GSEXTRAWINDOWDATA[ NWINDOW ])  . UpdateValue ( ""  ) ; 
+            GSEXTRAWINDOWDATA[ NWINDOW ]  . UpdateValue ( ""  ) ; 
             } 
         
         

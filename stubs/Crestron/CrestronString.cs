@@ -1,7 +1,7 @@
 // Stands in for the control processor's runtime: a byte string (one char per byte 0-255) with a fixed capacity.
 namespace Crestron.Logos.SplusObjects
 {
-    public enum CrestronStringEncoding { eEncodingASCII, ASCII = eEncodingASCII }
+    public enum CrestronStringEncoding { eEncodingASCII }
 
     // Mutable and shared by reference; every write keeps only the first `capacity` chars.
     public class CrestronString
