@@ -1,4 +1,4 @@
-// Job 26, conference accounts: the accounts reply and the three local-account inputs.
+// Conference accounts: the accounts reply and the three local-account inputs.
 using CynapDevice;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// Jobs 19–21: the drive list, browsing local and network drives, cloud drives.
+// The drive list, browsing local and network drives, cloud drives.
 using System.Text;
 using CynapDevice;
 using Xunit;

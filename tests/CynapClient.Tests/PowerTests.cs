@@ -1,4 +1,4 @@
-// Job 4: power and wake-on-LAN.
+// Power and wake-on-LAN.
 using Xunit;
 
 [Collection("rig")]

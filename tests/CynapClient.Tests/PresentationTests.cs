@@ -1,4 +1,4 @@
-// Jobs 5 and 6: presentation mode and presentation actions.
+// Presentation mode and presentation actions.
 using Xunit;
 
 [Collection("rig")]

@@ -1,4 +1,4 @@
-// Jobs 9 and 10: the source list fills the input and source outputs; opening a source opens a window.
+// The source list fills the input and source outputs; opening a source opens a window.
 using Xunit;
 
 [Collection("rig")]

@@ -1,4 +1,4 @@
-// Jobs 2, 3 and 7: status feedback from the poll, the raw command input, the firmware notice.
+// Status feedback from the poll, the raw command input, the firmware notice.
 using CynapDevice;
 using Xunit;
 

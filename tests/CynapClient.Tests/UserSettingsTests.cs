@@ -1,4 +1,4 @@
-// Job 8: the user-settings dialog and the action it defers.
+// The user-settings dialog and the action it defers.
 using Xunit;
 
 [Collection("rig")]

@@ -1,4 +1,4 @@
-// Job 27, visualizer: the second link follows the device's report and the visualizer's status drives its buttons.
+// Visualizer: the second link follows the device's report and the visualizer's status drives its buttons.
 using Xunit;
 
 [Collection("rig")]

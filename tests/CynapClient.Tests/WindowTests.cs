@@ -1,4 +1,4 @@
-// Jobs 11–15: windows feedback, one window's and the active window's controls, content keys, browser address.
+// Windows feedback, one window's and the active window's controls, content keys, browser address.
 using Xunit;
 
 [Collection("rig")]
