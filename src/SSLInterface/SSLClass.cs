@@ -153,13 +153,13 @@ namespace SSLInterface
         }
 
         // Closes the current link, or only the given one when it is still current; false when there was none to close.
-        private bool DropLink(SslStream only)
+        private bool DropLink(SslStream ifCurrent)
         {
             TcpClient tcp;
             SslStream ssl;
             lock (_sync)
             {
-                if (_ssl == null || (only != null && _ssl != only))
+                if (_ssl == null || (ifCurrent != null && _ssl != ifCurrent))
                     return false;
                 tcp = _tcp;
                 ssl = _ssl;
@@ -248,12 +248,12 @@ namespace SSLInterface
         public string WriteBookmarksJSONFile() => _bookmarks.Write();
 
         // Strings to the module hold one char per byte; JSON text and names are UTF-8 in those bytes.
-        private static string ToBytes(string text) => Encoding.Latin1.GetString(Encoding.UTF8.GetBytes(text));
+        private static string ToByteString(string text) => Encoding.Latin1.GetString(Encoding.UTF8.GetBytes(text));
 
         // A JSON array of flat objects with a 1-based cursor; the readers return "" and 0 when no entry is selected.
         private sealed class JsonList
         {
-            private static readonly JsonSerializerOptions Compact =
+            private static readonly JsonSerializerOptions Unescaped =
                 new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
             private readonly Lock _lock = new Lock();
@@ -293,7 +293,7 @@ namespace SSLInterface
             public string Text(string key)
             {
                 lock (_lock)
-                    return _current?[key] is JsonValue value && value.TryGetValue(out string text) ? ToBytes(text) : "";
+                    return _current?[key] is JsonValue value && value.TryGetValue(out string text) ? ToByteString(text) : "";
             }
 
             public int Number(string key)
@@ -324,7 +324,7 @@ namespace SSLInterface
             public string Write()
             {
                 lock (_lock)
-                    return ToBytes(_items.ToJsonString(Compact));
+                    return ToByteString(_items.ToJsonString(Unescaped));
             }
         }
     }

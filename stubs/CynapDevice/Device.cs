@@ -54,7 +54,7 @@ public sealed partial class Device : IDisposable
     static readonly string[] CloudNames = ["Dropbox", "Google Drive", "Box", "Jianguoyun", "OneDrive", "WebDAV"];
     static readonly string[] DriveIds = ["Internal", "System", "USB", "FTP", .. CloudIds, .. Enumerable.Range(0, 10).Select(i => $"netdrive{i}")];
 
-    readonly DeviceOptions o;
+    readonly DeviceOptions options;
     readonly object sync = new();
     readonly Dictionary<int, byte> values = new();
     readonly List<byte[]> received = new();
@@ -89,14 +89,13 @@ public sealed partial class Device : IDisposable
 
     public Device(DeviceOptions options)
     {
-        o = options;
-        o.Root = Path.GetFullPath(o.Root);
-        BoxName = o.Name;
-        mac = o.Mac.Split(':', '-').Select(x => Convert.ToByte(x, 16)).ToArray();
-        byte hdmi1Icon = (byte)(o.Visualizer ? 0 : 2);
+        this.options = options;
+        options.Root = Path.GetFullPath(options.Root);
+        BoxName = options.Name;
+        mac = options.Mac.Split(':', '-').Select(x => Convert.ToByte(x, 16)).ToArray();
         Sources =
         [
-            new() { Type = 2, Index = 0, Icon = hdmi1Icon, Name = "HDMI 1" },
+            new() { Type = 2, Index = 0, Icon = (byte)(options.Visualizer ? 0 : 2), Name = "HDMI 1" },
             new() { Type = 2, Index = 1, Icon = 2, Name = "HDMI 2" },
             new() { Type = 9, Index = 0, Icon = 9, Name = "WebRTC" },
             new() { Type = 10, Index = 0, Icon = 10, Name = "Webcam 1" },
@@ -106,8 +105,8 @@ public sealed partial class Device : IDisposable
         // One-byte states (set << 8 | id) with their start values; each answers `08 SS ID 01 vv` and takes `09 SS ID 01 vv`.
         foreach (var (k, v) in new (int, int)[]
         {
-            (0xCB0C, o.PoweredOn ? 1 : 0), (0xCB20, 0), (0xCB25, 2), (0xCB38, 0), (0xCB3B, 0), (0xCB56, 50), (0xCB58, 0),
-            (0xCB59, 0), (0xCB5A, 0), (0xCB5B, 0), (0xCB68, o.Visualizer ? 1 : 0), (0xCB88, 0), (0xCB8B, 0), (0xCB92, 1),
+            (0xCB0C, options.PoweredOn ? 1 : 0), (0xCB20, 0), (0xCB25, 2), (0xCB38, 0), (0xCB3B, 0), (0xCB56, 50), (0xCB58, 0),
+            (0xCB59, 0), (0xCB5A, 0), (0xCB5B, 0), (0xCB68, options.Visualizer ? 1 : 0), (0xCB88, 0), (0xCB8B, 0), (0xCB92, 1),
             (0xCB93, 1), (0xCBD4, 0), (0xCBD5, 0), (0xCBD7, 0), (0xCBD8, 0), (0xCBEA, 0), (0xCB35, 0), (0xCB36, 0),
             (0xCC08, 0), (0xCC1A, 0), (0xCC25, 0), (0xCC27, 1), (0xCC2B, 0), (0xCC4F, 0), (0xCC50, 1), (0xCC57, 0),
             (0xCC5C, 0), (0xCC76, 0),
@@ -115,27 +114,27 @@ public sealed partial class Device : IDisposable
     }
 
     public int Port { get; private set; }
-    public string Root => o.Root;
-    public string Address => o.Address;
+    public string Root => options.Root;
+    public string Address => options.Address;
     public byte this[byte set, byte id] { get => values[set << 8 | id]; set => values[set << 8 | id] = value; }
-    public byte Power { get => this[0xCB, 0x0C]; set => this[0xCB, 0x0C] = value; }
-    public byte PresentationMode { get => this[0xCB, 0x38]; set => this[0xCB, 0x38] = value; }
-    public byte Streaming { get => this[0xCB, 0x20]; set => this[0xCB, 0x20] = value; }
-    public byte Recording { get => this[0xCB, 0x25]; set => this[0xCB, 0x25] = value; }
-    public byte Freeze { get => this[0xCB, 0x5A]; set => this[0xCB, 0x5A] = value; }
-    public byte QrCode { get => this[0xCB, 0x88]; set => this[0xCB, 0x88] = value; }
-    public byte MasterVolume { get => this[0xCB, 0x56]; set => this[0xCB, 0x56] = value; }
-    public byte MasterMute { get => this[0xCB, 0x58]; set => this[0xCB, 0x58] = value; }
-    public byte MicMute { get => this[0xCB, 0x59]; set => this[0xCB, 0x59] = value; }
-    public byte Mirroring { get => this[0xCB, 0x3B]; set => this[0xCB, 0x3B] = value; }
-    public byte MirroringMode { get => this[0xCB, 0xD8]; set => this[0xCB, 0xD8] = value; }
-    public byte VisualizerPresent { get => this[0xCB, 0x68]; set => this[0xCB, 0x68] = value; }
-    public byte SnapshotsFlag { get => this[0xCB, 0x35]; set => this[0xCB, 0x35] = value; }
-    public byte RecordingsFlag { get => this[0xCB, 0x36]; set => this[0xCB, 0x36] = value; }
-    public byte FirmwareNotice { get => this[0xCC, 0x1A]; set => this[0xCC, 0x1A] = value; }
-    public byte AppRecord { get => this[0xCC, 0x25]; set => this[0xCC, 0x25] = value; }
-    public byte Webcast { get => this[0xCC, 0x5C]; set => this[0xCC, 0x5C] = value; }
-    public byte Screensaver { get => this[0xCC, 0x76]; set => this[0xCC, 0x76] = value; }
+    public byte Power { get => this[CB, 0x0C]; set => this[CB, 0x0C] = value; }
+    public byte PresentationMode { get => this[CB, 0x38]; set => this[CB, 0x38] = value; }
+    public byte Streaming { get => this[CB, 0x20]; set => this[CB, 0x20] = value; }
+    public byte Recording { get => this[CB, 0x25]; set => this[CB, 0x25] = value; }
+    public byte Freeze { get => this[CB, 0x5A]; set => this[CB, 0x5A] = value; }
+    public byte QrCode { get => this[CB, 0x88]; set => this[CB, 0x88] = value; }
+    public byte MasterVolume { get => this[CB, 0x56]; set => this[CB, 0x56] = value; }
+    public byte MasterMute { get => this[CB, 0x58]; set => this[CB, 0x58] = value; }
+    public byte MicMute { get => this[CB, 0x59]; set => this[CB, 0x59] = value; }
+    public byte Mirroring { get => this[CB, 0x3B]; set => this[CB, 0x3B] = value; }
+    public byte MirroringMode { get => this[CB, 0xD8]; set => this[CB, 0xD8] = value; }
+    public byte VisualizerPresent { get => this[CB, 0x68]; set => this[CB, 0x68] = value; }
+    public byte SnapshotsFlag { get => this[CB, 0x35]; set => this[CB, 0x35] = value; }
+    public byte RecordingsFlag { get => this[CB, 0x36]; set => this[CB, 0x36] = value; }
+    public byte FirmwareNotice { get => this[CC, 0x1A]; set => this[CC, 0x1A] = value; }
+    public byte AppRecord { get => this[CC, 0x25]; set => this[CC, 0x25] = value; }
+    public byte Webcast { get => this[CC, 0x5C]; set => this[CC, 0x5C] = value; }
+    public byte Screensaver { get => this[CC, 0x76]; set => this[CC, 0x76] = value; }
 
     /// <summary>Every frame received (visualizer frames and discarded remainders included), oldest first.</summary>
     public IReadOnlyList<byte[]> Received { get { lock (sync) return received.ToArray(); } }
@@ -144,13 +143,13 @@ public sealed partial class Device : IDisposable
     public void Start()
     {
         cert = MakeCertificate();
-        listener = new TcpListener(IPAddress.Parse(o.Address), o.Port);
+        listener = new TcpListener(IPAddress.Parse(options.Address), options.Port);
         listener.Start();
         Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-        udp = new UdpClient(new IPEndPoint(IPAddress.Parse(o.Address), o.WolPort));
+        udp = new UdpClient(new IPEndPoint(IPAddress.Parse(options.Address), options.WolPort));
         _ = AcceptLoop(listener);
         _ = WolLoop(udp);
-        Log($"listening on {o.Address}:{Port} (TLS), wake-on-LAN on udp {o.WolPort}, drives in {o.Root}");
+        Log($"listening on {options.Address}:{Port} (TLS), wake-on-LAN on udp {options.WolPort}, drives in {options.Root}");
     }
 
     public void Stop()
@@ -195,7 +194,7 @@ public sealed partial class Device : IDisposable
         }
     }
 
-    void Log(string s) => o.Log?.WriteLine($"{DateTime.Now:HH:mm:ss.fff} {s}");
+    void Log(string s) => options.Log?.WriteLine($"{DateTime.Now:HH:mm:ss.fff} {s}");
 
     static X509Certificate2 MakeCertificate()
     {

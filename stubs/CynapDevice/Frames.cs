@@ -1,4 +1,4 @@
-// The device stand-in's frame handling: each request changes the state or is answered from it (notes/protocol.md §3, §8).
+// The device stand-in's frame handling: each request changes the state or is answered from it.
 using System.Text;
 using System.Text.Encodings.Web;
 using System.Text.Json;
@@ -19,7 +19,7 @@ public sealed partial class Device
         var d = f[(ext ? 8 : f[0] < 0x0C ? 4 : 5)..];
         if (set == CB && id == 0x42)
         {
-            link.LoggedIn = Text(d) == o.Password;
+            link.LoggedIn = Text(d) == options.Password;
             Log($"{link.Who} login {(link.LoggedIn ? "accepted" : "refused")}");
             return link.LoggedIn ? [0x09, CB, 0x42, 0x00] : [0x80, CB, 0x42, 0x07];
         }
@@ -36,7 +36,7 @@ public sealed partial class Device
                 case 0x54: return Short(0x08, CB, id, PinCode == "" ? [0] : [1, .. Utf8(PinCode)]);
                 case 0xE4: return Short(0x08, CB, id, AirplayPin == "" ? [0] : [AirplayPinMode, .. Utf8(AirplayPin)]);
                 case 0x3D: return Long(CB, id, Json(Mounts()));
-                case 0x3E: return Long(CB, id, Json(List(Text(d))));
+                case 0x3E: return Long(CB, id, Json(Paths(Text(d))));
                 case 0x4C: return Short(0x08, CB, id, CloudStatus);
                 case 0x8F: return Short(0x08, CB, id, [CloudMode[1], CloudMode[0], .. CloudMode[2..]]);
                 case 0x79: return Sources.Find(s => s.Type == 2 && s.Index == d[0]) is { } h ? Short(0x08, CB, id, [h.Index, h.Icon, .. Utf8(h.Name)]) : null;
@@ -49,14 +49,14 @@ public sealed partial class Device
                     return Long(CB, id, Json(Uploads.Select(u => new { name = u.Name, status = u.Status, progress = u.Progress, index = u.Index })));
                 case 0x7B: return Long(CB, id, Json(Downloads.Select(n => new { name = n, status = "done", preload = 100 })));
                 case 0xEB: return Long(CB, id, UserSettings());
-                default: return Simple(0x08, CB, id);
+                default: return StateReply(0x08, CB, id);
             }
         switch (id)
         {
             case 0x29 when d.Length == 2: OpenWindow(d[0], d[1]); return null;
             case 0x28: WindowCommand(d); return null;
             case 0x2A when d.Length > 2 && d[1] == 0:
-                if (At(d[0]) is { } w) w.Url = w.Title = Text(d[2..]);
+                if (WindowAt(d[0]) is { } w) w.Url = w.Title = Text(d[2..]);
                 return null;
             case 0x2A or 0x2B or 0x39 or 0x4A or 0x4B or 0xA2 when d.Length == 2: Key(CB, id, d[0], d[1]); return null;
             case 0x34: Snapshot(); return null;
@@ -66,7 +66,7 @@ public sealed partial class Device
                 if (d[0] == 1) Screensaver = 0;
                 return null;
             case 0x3C: Open(Text(d)); return null;
-            case 0x45 when d.Length == 2 && d[0] < 6:
+            case 0x45 when d.Length == 2 && d[0] < CloudStatus.Length:
                 CloudStatus[d[0]] = (byte)(d[1] == 1 && CloudAuthorized[d[0]] ? 2 : 0);
                 return null;
             case 0x46: Download(d[0], Text(d[1..])); return null;
@@ -85,7 +85,7 @@ public sealed partial class Device
                 if (d[0] == 2) up.Status = "aborted";
                 if (d[0] == 3) TryUpload(up);
                 return null;
-            default: return d.Length == 1 ? Simple(0x09, CB, id, d[0]) : null;
+            default: return d.Length == 1 ? StateReply(0x09, CB, id, d[0]) : null;
         }
     }
 
@@ -102,16 +102,16 @@ public sealed partial class Device
             case 0x51 when d.Length == 2: Key(CC, id, d[0], d[1]); return null;
             case 0x73 when !get:
                 int ul = d[1], svc = d[0] switch { 0 => 3, 1 => 2, _ => 5 };
-                bool ok = Text(d[2..(2 + ul)]) == o.CloudUser && Text(d[(3 + ul)..]) == o.CloudPassword;
+                bool ok = Text(d[2..(2 + ul)]) == options.CloudUser && Text(d[(3 + ul)..]) == options.CloudPassword;
                 CloudAuthorized[svc] = ok;
                 CloudStatus[svc] = (byte)(ok ? 2 : 0);
                 return null;
-            default: return get ? Simple(0x08, CC, id) : d.Length == 1 ? Simple(0x09, CC, id, d[0]) : null;
+            default: return get ? StateReply(0x08, CC, id) : d.Length == 1 ? StateReply(0x09, CC, id, d[0]) : null;
         }
     }
 
     // A one-byte state in its GET-reply layout (recording: 4 more bytes, mirroring: a 2-byte duration); a SET stores v first.
-    byte[]? Simple(byte h, byte set, byte id, int v = -1)
+    byte[]? StateReply(byte h, byte set, byte id, int v = -1)
     {
         int k = set << 8 | id;
         if (!values.ContainsKey(k) || k is 0xCB35 or 0xCB36) return null;
@@ -141,11 +141,11 @@ public sealed partial class Device
     byte[] SourceList() =>
         [(byte)Sources.Count, .. Sources.SelectMany(s => (byte[])[(byte)(4 + Utf8(s.Name).Length), s.Available, s.Type, s.Index, s.Icon, .. Utf8(s.Name)])];
 
-    // Per open window: ww(1..4) LH LL body; body = 14-byte basic block, play/pause, loop, type extra (decisions.md).
+    // Per open window: ww(1..4) LH LL body; body = 14-byte basic block, play/pause, loop, type extra.
     byte[] WindowList()
     {
         var p = new List<byte>();
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < Windows.Length; i++)
         {
             if (Windows[i] is not { } w) continue;
             var b = new List<byte> { w.Type, w.Screen };
@@ -165,13 +165,13 @@ public sealed partial class Device
 
     static byte[] Be32(uint v) => [(byte)(v >> 24), (byte)(v >> 16), (byte)(v >> 8), (byte)v];
 
-    Window? At(int ww) => ww < 4 ? Windows[ww] : null;
+    Window? WindowAt(int ww) => ww < Windows.Length ? Windows[ww] : null;
 
     // 09 CB 28: `02 ww cmd` (00 close, 01 full screen, 02 normal, 06/07/08 dual screen on/off/toggle),
     // `03 ww 04 vv` volume, `03 03 ww v` mute as the module codes it (`03 ww 03 v` reads the same).
     void WindowCommand(byte[] d)
     {
-        if (d.Length == 2 && At(d[0]) is { } w)
+        if (d.Length == 2 && WindowAt(d[0]) is { } w)
             switch (d[1])
             {
                 case 0: Windows[d[0]] = null; break;
@@ -183,14 +183,14 @@ public sealed partial class Device
             }
         if (d.Length != 3) return;
         bool odd = d[0] == 3 && d[1] != 4;
-        if (At(odd ? d[1] : d[0]) is not { } v) return;
+        if (WindowAt(odd ? d[1] : d[0]) is not { } v) return;
         if (odd || d[1] == 3) v.Mute = d[2];
         else if (d[1] == 4) v.Volume = d[2];
     }
 
     void Key(byte set, byte id, int ww, byte key)
     {
-        if (At(ww) is not { } w) return;
+        if (WindowAt(ww) is not { } w) return;
         w.KeyCommand = set << 8 | id;
         w.Key = key;
         if (set == CB && id is 0x2B or 0xA2)
@@ -204,7 +204,7 @@ public sealed partial class Device
 
     void Snapshot()
     {
-        var dir = Path.Combine(o.Root, "Internal");
+        var dir = Path.Combine(options.Root, "Internal");
         Directory.CreateDirectory(dir);
         File.WriteAllBytes(Path.Combine(dir, $"snapshot-{++SnapshotCount}.png"), [0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A]);
     }
@@ -213,12 +213,12 @@ public sealed partial class Device
     string? Local(string url)
     {
         int i = url.IndexOf(":///", StringComparison.Ordinal);
-        return i < 0 ? null : Path.Combine(o.Root, url[..i], url[(i + 4)..]);
+        return i < 0 ? null : Path.Combine(options.Root, url[..i], url[(i + 4)..]);
     }
 
     bool CloudDown(string drive) => Array.IndexOf(CloudIds, drive) is var c && c >= 0 && CloudStatus[c] != 2;
 
-    object Mounts() => DriveIds.Where(id => Directory.Exists(Path.Combine(o.Root, id))).Select(id => new
+    object Mounts() => DriveIds.Where(id => Directory.Exists(Path.Combine(options.Root, id))).Select(id => new
     {
         id,
         name = Array.IndexOf(CloudIds, id) is var c && c >= 0 ? CloudNames[c] : id.StartsWith("netdrive") ? $"Netdrive {id[8..]}" : id,
@@ -227,7 +227,7 @@ public sealed partial class Device
         permissions = Permissions.GetValueOrDefault(id, "rw"),
     });
 
-    object List(string url)
+    object Paths(string url)
     {
         var dir = Local(url);
         var drive = url[..Math.Max(0, url.IndexOf(":///", StringComparison.Ordinal))];
@@ -249,11 +249,11 @@ public sealed partial class Device
     // `drive:///path` opens that file, a bare name opens that entry of the downloads area.
     void Open(string what)
     {
-        var file = Local(what) ?? (Downloads.Contains(what) ? Path.Combine(o.Root, "downloads", what) : null);
-        if (file != null && File.Exists(file)) OpenWindow(TypeOf(file), 0, file);
+        var file = Local(what) ?? (Downloads.Contains(what) ? Path.Combine(options.Root, "downloads", what) : null);
+        if (file != null && File.Exists(file)) OpenWindow(WindowTypeOf(file), 0, file);
     }
 
-    static byte TypeOf(string file) => Path.GetExtension(file).ToLowerInvariant() switch
+    static byte WindowTypeOf(string file) => Path.GetExtension(file).ToLowerInvariant() switch
     {
         ".png" or ".jpg" or ".jpeg" or ".gif" or ".bmp" => 8,
         ".pdf" => 9,
@@ -267,7 +267,7 @@ public sealed partial class Device
     // 0D CB 46: 01 drive path (download), 02 drive path (download and open), 00 name (cancel).
     void Download(byte mode, string what)
     {
-        var area = Path.Combine(o.Root, "downloads");
+        var area = Path.Combine(options.Root, "downloads");
         if (mode == 0)
         {
             Downloads.Remove(what);
@@ -293,7 +293,7 @@ public sealed partial class Device
     // UploadTime runs it is "running" (an abort before its end leaves the target without the file).
     void TryUpload(Upload u)
     {
-        string dir = Path.Combine(o.Root, u.Target), src = Local(u.Name) ?? "";
+        string dir = Path.Combine(options.Root, u.Target), src = Local(u.Name) ?? "";
         bool ok = File.Exists(src) && Directory.Exists(dir) && !CloudDown(u.Target);
         if (ok && UploadTime > TimeSpan.Zero)
         {

@@ -1,18 +1,18 @@
-// Job 25, bookmarks: the device's list on the panel rows, paging, add, delete and opening one.
+// Bookmarks: the device's list on the panel rows, paging, add, delete and opening one.
 using CynapDevice;
 using Xunit;
 
 [Collection("rig")]
 public class BookmarkTests(Rig rig)
 {
-    static string List(params string[] names) =>
+    static string BookmarksJson(params string[] names) =>
         string.Join(",", names.Select(n => $"{{\"name\":\"{n}\",\"url\":\"http://{n.ToLowerInvariant()}.example/\"}}"));
 
     // Puts the list on the device and presses BOOKMARKS until the rows show it, newest first.
     void Show(int lines, params string[] names)
     {
         rig.Host.Analog("NUMBER_OF_BOOKMARK_LINES", (ushort)lines);
-        rig.Device.Bookmarks = List(names);
+        rig.Device.Bookmarks = BookmarksJson(names);
         var rows = Enumerable.Reverse(names).Concat(Enumerable.Repeat("", lines)).Take(lines).ToArray();
         Rig.Until(() => { rig.Press("BOOKMARKS"); return Rows(rows) && rig.Out("NUMBER_OF_BOOKMARKS") == $"{names.Length}"; });
     }
@@ -30,16 +30,16 @@ public class BookmarkTests(Rig rig)
         rig.Host.Serial("ADDBOOKMARKNAME", "Café");
         rig.Host.Serial("ADDBOOKMARKURL", "http://café.example/");
         rig.Press("BOOKMARK_ADD");
-        Rig.Until(() => rig.Device.Bookmarks == List("A", "B±", "Café") && Rows("Café", "B±", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
+        Rig.Until(() => rig.Device.Bookmarks == BookmarksJson("A", "B±", "Café") && Rows("Café", "B±", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
 
         rig.Press("BOOKMARK_DELETE[2]");
-        Rig.Until(() => rig.Device.Bookmarks == List("A", "Café") && Rows("Café", "A", "") && rig.Out("NUMBER_OF_BOOKMARKS") == "2");
+        Rig.Until(() => rig.Device.Bookmarks == BookmarksJson("A", "Café") && Rows("Café", "A", "") && rig.Out("NUMBER_OF_BOOKMARKS") == "2");
         // The follow-ups (0.5 s after each change) ask for the list in the poll's form.
         Thread.Sleep(600);
         Assert.DoesNotContain(rig.Device.Received.Skip(mark), f => f[0] == 0x1B);
 
         // A list that arrives in two pieces is shown once it is whole.
-        rig.SendSplit(Device.Extended(0xCC, 0x66, System.Text.Encoding.UTF8.GetBytes(List("A", "Café", "Z"))),
+        rig.SendSplit(Device.Extended(0xCC, 0x66, System.Text.Encoding.UTF8.GetBytes(BookmarksJson("A", "Café", "Z"))),
             () => Rows("Z", "Café", "A") && rig.Out("NUMBER_OF_BOOKMARKS") == "3");
     }
 

@@ -1,4 +1,4 @@
-// Jobs 22–24: file actions, uploads, downloads.
+// File actions, uploads, downloads.
 using Xunit;
 
 [Collection("rig")]
@@ -82,7 +82,7 @@ public class FileTests(Rig rig) : IDisposable
         Directory.CreateDirectory(Local(drive));
         int service = Array.IndexOf(CynapDevice.Device.CloudIds, drive);
         if (service >= 0) Connect(service);
-        var (folder, file) = Pick();
+        var (folder, file) = NewUploadSource();
         int mark = rig.Mark();
         rig.Press(upload);
         Rig.Until(() => File.Exists(Local(drive, file)) && rig.Device.Received.Skip(mark).Any(f => f is [0x08, 0xCB, 0xBE, 0x00]));
@@ -98,7 +98,7 @@ public class FileTests(Rig rig) : IDisposable
     public void AFailedUploadIsRetriedFromTheUploadsList()
     {
         rig.Device.CloudStatus[0] = 0;
-        var (folder, file) = Pick();
+        var (folder, file) = NewUploadSource();
         rig.Press("UPLOAD_TO_DROPBOX");
         Uploads();
         string name = $"{folder}/{file}"; // the list shows an Internal source without its drive
@@ -117,7 +117,7 @@ public class FileTests(Rig rig) : IDisposable
     public void AnUploadInProgressShowsItsProgressAndCanBeAborted()
     {
         rig.Device.UploadTime = TimeSpan.FromSeconds(60);
-        var (folder, file) = Pick();
+        var (folder, file) = NewUploadSource();
         rig.Press("UPLOAD_TO_USB");
         Uploads();
         string name = $"{folder}/{file}";
@@ -176,7 +176,7 @@ public class FileTests(Rig rig) : IDisposable
     }
 
     // A new file in a new Internal folder, with its upload options open.
-    (string folder, string file) Pick()
+    (string folder, string file) NewUploadSource()
     {
         var file = $"u{Id()}.txt";
         var folder = rig.Folder("Internal", file);

@@ -1,4 +1,4 @@
-// Job 1: start and link (login, wrong password, dropped link, heartbeat).
+// Start and link: login, wrong password, dropped link, heartbeat.
 using CynapDevice;
 using Xunit;
 
@@ -47,7 +47,7 @@ public class LinkTests(Rig rig)
         int mark = rig.Mark();
         other.Start(rig.Device.Address, "wrong", "");
         Rig.Until(() => other.Get("LINK_ESTABLISHED_FB")?.ToString() == "1");
-        Rig.Until(() => rig.Device.Received.Skip(mark).Count(f => f.Length > 5 && f[2] == 0x42 && f[5] == (byte)'w') >= 2);
+        Rig.Until(() => rig.Device.Received.Skip(mark).Count(f => f.Length > 5 && f[2] == 0x42 && f[5] == 'w') >= 2);
         Assert.NotEqual("1", other.Get("VALID_LOGIN")?.ToString());
         // Without an address, once its link drops, the other module stops reaching the device.
         other.Parameter("SERVER_IP", "");
