@@ -4,18 +4,13 @@ using Xunit;
 [Collection("rig")]
 public class AudioCaptureTests(Rig rig)
 {
-    int Number(string output) => int.TryParse(rig.Out(output), out var n) ? n : 0;
-
-    // Makes the module read these CB states now, through the raw command input.
-    void Read(params byte[] ids) => rig.Host.Serial("SENDCOMMAND", string.Concat(ids.Select(id => $"\u0008\u00CB{(char)id}\0")));
-
     // ON, OFF, TOGGLE, TOGGLE: the device follows each input, the on/off feedback follows the device.
     void OnOffToggle(string on, string off, string toggle, Func<byte> device, string onFb, string offFb)
     {
         foreach (var (input, v) in new[] { (on, 1), (off, 0), (toggle, 1), (toggle, 0) })
         {
             rig.Press(input);
-            Rig.Until(() => device() == v && Number(onFb) == v && Number(offFb) == 1 - v, 10);
+            Rig.Until(() => device() == v && rig.Number(onFb) == v && rig.Number(offFb) == 1 - v, 10);
         }
     }
 
@@ -36,17 +31,17 @@ public class AudioCaptureTests(Rig rig)
     {
         var d = rig.Device;
         d[0xCB, 0xEA] = 2;
-        Read(0xEA);
-        Rig.Until(() => Number("MIC_STATUS_LEVEL") == 2, 10);
+        rig.Read(0xEA);
+        Rig.Until(() => rig.Number("MIC_STATUS_LEVEL") == 2, 10);
         d[0xCB, 0xEA] = 7;
         d.MasterVolume = 61;
-        Read(0xEA, 0x56); // the volume reply comes after the mic status one
-        Rig.Until(() => Number("MASTER_VOLUME_OUT") == 61, 10);
-        Assert.Equal(2, Number("MIC_STATUS_LEVEL"));
+        rig.Read(0xEA, 0x56); // the volume reply comes after the mic status one
+        Rig.Until(() => rig.Number("MASTER_VOLUME_OUT") == 61, 10);
+        Assert.Equal(2, rig.Number("MIC_STATUS_LEVEL"));
         d[0xCB, 0xEA] = 0;
         d.MasterVolume = 50;
-        Read(0xEA, 0x56);
-        Rig.Until(() => Number("MIC_STATUS_LEVEL") == 0 && Number("MASTER_VOLUME_OUT") == 50, 10);
+        rig.Read(0xEA, 0x56);
+        Rig.Until(() => rig.Number("MIC_STATUS_LEVEL") == 0 && rig.Number("MASTER_VOLUME_OUT") == 50, 10);
     }
 
     [Fact]
@@ -62,8 +57,8 @@ public class AudioCaptureTests(Rig rig)
         foreach (var (input, v) in new[] { ("RECORDING_ON", 0), ("RECORDING_PAUSE", 1), ("RECORDING_OFF", 2) })
         {
             rig.Press(input);
-            Rig.Until(() => d.Recording == v && Number("RECORDING_ON_FB") == (v == 0 ? 1 : 0) && Number("RECORDING_PAUSE_FB") == (v == 1 ? 1 : 0)
-                && Number("RECORDING_OFF_FB") == (v == 2 ? 1 : 0), 10);
+            Rig.Until(() => d.Recording == v && rig.Number("RECORDING_ON_FB") == (v == 0 ? 1 : 0) && rig.Number("RECORDING_PAUSE_FB") == (v == 1 ? 1 : 0)
+                && rig.Number("RECORDING_OFF_FB") == (v == 2 ? 1 : 0), 10);
         }
     }
 
@@ -74,15 +69,15 @@ public class AudioCaptureTests(Rig rig)
         rig.Press("RECORDING_ON");
         rig.Press("STREAMING_ON");
         rig.Press("MAIN_FREEZE_ON");
-        Rig.Until(() => Number("RECORDING_ON_FB") == 1 && Number("STREAMING_ON_FB") == 1 && Number("MAIN_FREEZE_ON_FB") == 1, 10);
+        Rig.Until(() => rig.Number("RECORDING_ON_FB") == 1 && rig.Number("STREAMING_ON_FB") == 1 && rig.Number("MAIN_FREEZE_ON_FB") == 1, 10);
         (d.Recording, d.Streaming, d.Freeze) = (5, 3, 2);
-        Read(0x25, 0x20, 0x5A);
+        rig.Read(0x25, 0x20, 0x5A);
         // An unknown freeze clears both, an unknown streaming shows off, an unknown recording leaves all three.
-        Rig.Until(() => Number("MAIN_FREEZE_ON_FB") == 0 && Number("MAIN_FREEZE_OFF_FB") == 0 && Number("STREAMING_OFF_FB") == 1 && Number("STREAMING_ON_FB") == 0, 10);
-        Assert.Equal((1, 0, 0), (Number("RECORDING_ON_FB"), Number("RECORDING_PAUSE_FB"), Number("RECORDING_OFF_FB")));
+        Rig.Until(() => rig.Number("MAIN_FREEZE_ON_FB") == 0 && rig.Number("MAIN_FREEZE_OFF_FB") == 0 && rig.Number("STREAMING_OFF_FB") == 1 && rig.Number("STREAMING_ON_FB") == 0, 10);
+        Assert.Equal((1, 0, 0), (rig.Number("RECORDING_ON_FB"), rig.Number("RECORDING_PAUSE_FB"), rig.Number("RECORDING_OFF_FB")));
         rig.Press("RECORDING_OFF");
         rig.Press("STREAMING_OFF");
         rig.Press("MAIN_FREEZE_OFF");
-        Rig.Until(() => d.Recording == 2 && d.Streaming == 0 && d.Freeze == 0 && Number("RECORDING_OFF_FB") == 1 && Number("MAIN_FREEZE_OFF_FB") == 1, 10);
+        Rig.Until(() => d.Recording == 2 && d.Streaming == 0 && d.Freeze == 0 && rig.Number("RECORDING_OFF_FB") == 1 && rig.Number("MAIN_FREEZE_OFF_FB") == 1, 10);
     }
 }

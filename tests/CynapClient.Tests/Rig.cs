@@ -24,6 +24,9 @@ public sealed class Rig : IDisposable
     }
 
     public string Out(string name) => Host.Get(name)?.ToString() ?? "";
+    public int Number(string output) => int.TryParse(Out(output), out var n) ? n : 0;
+    // Makes the module read these CB states now, through the raw command input.
+    public void Read(params byte[] ids) => Host.Serial("SENDCOMMAND", string.Concat(ids.Select(id => $"\u0008\u00CB{(char)id}\0")));
 
     public void Press(string name) { Host.Digital(name, 1); Thread.Sleep(50); Host.Digital(name, 0); }
 
